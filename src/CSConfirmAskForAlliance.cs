@@ -1,0 +1,44 @@
+/*
+ * Answer to an incoming alliance request, naming the union that asked and whether the request is
+ * accepted.
+ */
+using System;
+using ProtoBuf;
+
+namespace GameProtolcol
+{
+    [Serializable, ProtoContract(Name=@"CSConfirmAskForAlliance")]
+    public class CSConfirmAskForAlliance : IExtensible
+    {
+        public CSConfirmAskForAlliance() {}
+
+        /// <summary>
+        /// Must match the id carried in a DAskForAlliance entry; 0 is the unset default.
+        /// </summary>
+        private long _askUnionId;
+
+        public long askUnionId
+        {
+            get { return _askUnionId; }
+            set { _askUnionId = value; }
+        }
+
+        /// <summary>
+        /// Defaults to false, so a request built without setting it is a refusal.
+        /// </summary>
+        private bool _accepted;
+
+        public bool accepted
+        {
+            get { return _accepted; }
+            set { _accepted = value; }
+        }
+
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+}

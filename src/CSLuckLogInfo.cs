@@ -1,0 +1,19 @@
+/*
+ * Empty request with no fields, so it encodes to zero bytes; by name it pairs with SCLuckLogInfo.
+ */
+using System;
+using ProtoBuf;
+
+namespace GameProtolcol
+{
+    [Serializable, ProtoContract(Name = @"CSLuckLogInfo")]
+    public class CSLuckLogInfo : IExtensible
+    {
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+}

@@ -1,0 +1,27 @@
+/*
+ * Message holding a repeated list of long ids under field 1. The list has no setter and is
+ * appended to when decoded, so an empty message gives an empty list rather than null.
+ */
+using System;
+using ProtoBuf;
+using System.Collections.Generic;
+
+namespace GameProtolcol
+{
+    [Serializable]
+    [ProtoContract(Name=@"SCReadMail")]
+    public class SCReadMail : IExtensible
+    {
+        private readonly List<long> _ids = new List<long>();
+        [ProtoMember(1, Name=@"ids", DataFormat = DataFormat.TwosComplement)]
+        public List<long> ids
+        {
+            get { return _ids; }
+        }
+
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}
