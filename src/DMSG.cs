@@ -10,9 +10,7 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
-using lx;
 using Core;
-using Google.ProtocolBuffers;
 using System.ComponentModel;
 
 namespace GameProtolcol

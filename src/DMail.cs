@@ -7,6 +7,7 @@
 using System;
 using ProtoBuf;
 using System.Collections.Generic;
+using Core;
 
 namespace GameProtolcol
 {

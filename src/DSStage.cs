@@ -10,6 +10,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using Core;
 
 namespace GameProtolcol
 {

@@ -13,6 +13,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using ProtoBuf;
 using System;
+using Core;
 
 namespace GameProtolcol
 {

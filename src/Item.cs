@@ -3,6 +3,7 @@ namespace GameProtolcol
   using ProtoBuf;
   using System;
   using System.Collections.Generic;
+  using Core;
   
 #if !NO_RUNTIME
   [global::ProtoBuf.ProtoContract(Name=@"DShopItemInfo")]

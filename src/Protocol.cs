@@ -11,6 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using ProtoBuf;
+using Core;
 namespace GameProtolcol
 {
     /// <summary>

@@ -13,7 +13,6 @@
 
 namespace GameProtolcol {
   using pb = global::ProtoBuf;
-  using pbc = global::ProtoBuf.Configuration;
   using scg = global::System.Collections.Generic;
 
 

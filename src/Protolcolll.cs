@@ -14,7 +14,6 @@
 #region Designer generated code
 
 using pb = global::ProtoBuf;
-using pbc = global::ProtoBuf.Configuration;
 using scg = global::System.Collections.Generic;
 namespace GameProtolcol {
 /// <summary>

@@ -38,11 +38,11 @@ namespace GameProtolcol
             set { _kindredNum = value; }
         }
         /// <summary>
-        /// An enum written as a varint of its underlying value. When state equals EBR_DAY_CLEAR it
+        /// An enum written as a varint of its underlying value. When state equals EBR_STATE_WAITING it
         /// counts as the default and is left off the wire.
         /// </summary>
         private EBattleRoyaleState _state;
-        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(EBattleRoyaleState.EBR_DAY_CLEAR)]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(EBattleRoyaleState.EBR_STATE_WAITING)]
         public EBattleRoyaleState state
         {
             get { return _state; }

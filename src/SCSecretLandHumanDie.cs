@@ -5,6 +5,7 @@
 using System;
 using System.ComponentModel;
 using ProtoBuf;
+using Core;
 namespace GameProtolcol
 {
     [Serializable, ProtoContract(Name = @"SCSecretLandHumanDie")]

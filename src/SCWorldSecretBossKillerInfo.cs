@@ -5,6 +5,7 @@
 using System;
 using ProtoBuf;
 using System.ComponentModel;
+using Core;
 
 namespace GameProtolcol
 {

@@ -7,7 +7,6 @@
  * is a bag of private fields behind properties. Every class implements IExtensible, so unknown
  * wire fields survive a read-and-write round trip.
  */
-using Neo.IronLua;
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
