@@ -16,6 +16,7 @@ namespace GameProtolcol
         /// Id of the union being asked; 0 is the default, and the reply's targetUnionId echoes it.
         /// </summary>
         private long _targetUnionId;
+        [ProtoMember(1, IsRequired = false, Name = @"targetUnionId", DataFormat = DataFormat.TwosComplement)]
         public long targetUnionId
         {
             get { return _targetUnionId; }

@@ -17,6 +17,7 @@ namespace GameProtolcol
         /// </summary>
         private long _askUnionId;
 
+        [ProtoMember(1, IsRequired = false, Name = @"askUnionId", DataFormat = DataFormat.TwosComplement)]
         public long askUnionId
         {
             get { return _askUnionId; }
@@ -28,6 +29,7 @@ namespace GameProtolcol
         /// </summary>
         private bool _accepted;
 
+        [ProtoMember(2, IsRequired = false, Name = @"accepted", DataFormat = DataFormat.Default)]
         public bool accepted
         {
             get { return _accepted; }

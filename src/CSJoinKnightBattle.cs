@@ -16,6 +16,7 @@ namespace GameProtolcol
         /// Defaults to false, so a request sent without setting it declines.
         /// </summary>
         private bool _agree;
+        [ProtoMember(1, IsRequired = false, Name = @"agree", DataFormat = DataFormat.Default)]
         public bool agree
         {
             get { return _agree; }

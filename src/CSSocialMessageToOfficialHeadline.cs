@@ -18,6 +18,7 @@ namespace GameProtolcol
         private string _text = "";
         private IExtension extensionObject;
 
+        [ProtoMember(1, IsRequired=false, Name="headlineId", DataFormat=DataFormat.TwosComplement)]
         [DefaultValue((long)0L)]
         public long headlineId
         {

@@ -18,6 +18,7 @@ namespace GameProtolcol
         /// DefaultValue makes EVOTE_PAGE_NEWEST the value protobuf-net treats as the default, so
         /// sending that listing costs nothing on the wire.
         /// </summary>
+        [ProtoMember(1, IsRequired = false, Name = @"page", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(EVotePage.EVOTE_PAGE_NEWEST)]
         public EVotePage page
         {

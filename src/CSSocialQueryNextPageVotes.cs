@@ -20,6 +20,7 @@ namespace GameProtolcol
         private int _num;
         private IExtension extensionObject;
 
+        [ProtoMember(1, IsRequired=false, Name="page", DataFormat=DataFormat.TwosComplement)]
         [DefaultValue(EVotePage.EVOTE_PAGE_NEWEST)]
         public EVotePage page
         {
@@ -33,6 +34,7 @@ namespace GameProtolcol
             }
         }
 
+        [ProtoMember(2, IsRequired=false, Name="voteId", DataFormat=DataFormat.TwosComplement)]
         [DefaultValue((long)0L)]
         public long voteId
         {

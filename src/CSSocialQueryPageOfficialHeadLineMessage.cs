@@ -16,6 +16,7 @@ namespace GameProtolcol
         private int _page;
         private IExtension extensionObject;
 
+        [ProtoMember(1, IsRequired=false, Name="headlineId", DataFormat=DataFormat.TwosComplement)]
         [DefaultValue((long)0L)]
         public long headlineId
         {

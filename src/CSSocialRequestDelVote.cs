@@ -16,6 +16,7 @@ namespace GameProtolcol
         private long _voteId;
         private IExtension extensionObject;
 
+        [ProtoMember(1, IsRequired = false, Name = @"voteId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue((long)0L)]
         public long voteId
         {

@@ -36,6 +36,7 @@ namespace GameProtolcol
 		/// </summary>
 		private readonly List<DMoneyHonourRewardLog> _log = new List<DMoneyHonourRewardLog>();
 
+		[ProtoMember(1, Name = "log", DataFormat = DataFormat.Default)]
 		public List<DMoneyHonourRewardLog> log
 		{
 			get
@@ -84,6 +85,7 @@ namespace GameProtolcol
 
 		private readonly List<DMoneyHonourBuyInfoLog> _nowLog = new List<DMoneyHonourBuyInfoLog>();
 
+		[ProtoMember(1, Name = "nowLog", DataFormat = DataFormat.Default)]
 		public List<DMoneyHonourBuyInfoLog> nowLog
 		{
 			get
@@ -273,8 +275,8 @@ namespace GameProtolcol
 		}
 	}
 	/// <summary>
-	/// Groups an id, a time window, a list of numbers and a buy count. Only id carries tag 1 and is
-	/// required.
+	/// Groups an id, a time window, a list of numbers and a buy count. id carries tag 1 and is the
+	/// only required member.
 	/// </summary>
 	[Serializable]
 	[ProtoContract(Name = "SCMoneyCrossDrawStatus")]
@@ -309,6 +311,7 @@ namespace GameProtolcol
 			}
 		}
 
+		[ProtoMember(2, IsRequired = false, Name = "startTime", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0L)]
 		public long startTime
 		{
@@ -322,6 +325,7 @@ namespace GameProtolcol
 			}
 		}
 
+		[ProtoMember(3, IsRequired = false, Name = "endTime", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0L)]
 		public long endTime
 		{
@@ -335,6 +339,7 @@ namespace GameProtolcol
 			}
 		}
 
+		[ProtoMember(4, Name = "myNumbers", DataFormat = DataFormat.TwosComplement)]
 		public List<int> myNumbers
 		{
 			get
@@ -343,6 +348,7 @@ namespace GameProtolcol
 			}
 		}
 
+		[ProtoMember(5, IsRequired = false, Name = "buyCount", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int buyCount
 		{
@@ -406,6 +412,7 @@ namespace GameProtolcol
 		/// <summary>
 		/// Starts false for a new instance, and nothing in this class changes it except the setter.
 		/// </summary>
+		[ProtoMember(3, IsRequired = false, Name = "open", DataFormat = DataFormat.Default)]
 		[DefaultValue(false)]
 		public bool open
 		{
@@ -512,6 +519,7 @@ namespace GameProtolcol
 		/// lotteryId is a list, so code moving values between them must handle the difference in
 		/// shape.
 		/// </summary>
+		[ProtoMember(4, IsRequired = false, Name = "lotteryId", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int lotteryId
 		{
@@ -525,6 +533,7 @@ namespace GameProtolcol
 			}
 		}
 
+		[ProtoMember(5, IsRequired = false, Name = "logTime", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0L)]
 		public long logTime
 		{
@@ -587,6 +596,7 @@ namespace GameProtolcol
 			}
 		}
 
+		[ProtoMember(3, IsRequired = false, Name = "lotteryId", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int lotteryId
 		{
@@ -642,6 +652,7 @@ namespace GameProtolcol
 
 		private readonly List<DMoneyCrossDrawBuyInfoLog> _nowLog = new List<DMoneyCrossDrawBuyInfoLog>();
 
+		[ProtoMember(1, Name = "rewardNum", DataFormat = DataFormat.Default)]
 		public List<DMoneyCrossDrawReward> rewardNum
 		{
 			get
@@ -650,6 +661,7 @@ namespace GameProtolcol
 			}
 		}
 
+		[ProtoMember(2, Name = "nowLog", DataFormat = DataFormat.Default)]
 		public List<DMoneyCrossDrawBuyInfoLog> nowLog
 		{
 			get
@@ -674,6 +686,7 @@ namespace GameProtolcol
 			}
 		}
 
+		[ProtoMember(4, IsRequired = false, Name = "round", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int round
 		{
@@ -784,6 +797,7 @@ namespace GameProtolcol
 			}
 		}
 
+		[ProtoMember(3, IsRequired = false, Name = "rewardSn", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int rewardSn
 		{
@@ -797,6 +811,7 @@ namespace GameProtolcol
 			}
 		}
 
+		[ProtoMember(4, IsRequired = false, Name = "number", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int number
 		{
@@ -837,6 +852,7 @@ namespace GameProtolcol
 		/// </summary>
 		private readonly List<DMoneyCrossDrawBuy> _buyResult = new List<DMoneyCrossDrawBuy>();
 
+		[ProtoMember(1, Name = "buyResult", DataFormat = DataFormat.Default)]
 		public List<DMoneyCrossDrawBuy> buyResult
 		{
 			get
@@ -845,6 +861,7 @@ namespace GameProtolcol
 			}
 		}
 
+		[ProtoMember(2, IsRequired = false, Name = "nowRound", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int nowRound
 		{
@@ -874,6 +891,7 @@ namespace GameProtolcol
 			}
 		}
 
+		[ProtoMember(4, IsRequired = false, Name = "buyCount", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int buyCount
 		{
@@ -919,6 +937,7 @@ namespace GameProtolcol
 
 		private readonly List<DMoneyCrossDrawRewardLog> _log = new List<DMoneyCrossDrawRewardLog>();
 
+		[ProtoMember(1, Name = "log", DataFormat = DataFormat.Default)]
 		public List<DMoneyCrossDrawRewardLog> log
 		{
 			get
@@ -960,6 +979,7 @@ namespace GameProtolcol
 
 		private readonly List<DMoneyCrossDrawBuyInfoLog> _nowLog = new List<DMoneyCrossDrawBuyInfoLog>();
 
+		[ProtoMember(1, Name = "nowLog", DataFormat = DataFormat.Default)]
 		public List<DMoneyCrossDrawBuyInfoLog> nowLog
 		{
 			get
@@ -1166,6 +1186,7 @@ namespace GameProtolcol
 			}
 		}
 
+		[ProtoMember(2, IsRequired = false, Name = "beginTime", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0L)]
 		public long beginTime
 		{
@@ -1179,6 +1200,7 @@ namespace GameProtolcol
 			}
 		}
 
+		[ProtoMember(3, IsRequired = false, Name = "endTime", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0L)]
 		public long endTime
 		{
@@ -1192,6 +1214,7 @@ namespace GameProtolcol
 			}
 		}
 
+		[ProtoMember(4, IsRequired = false, Name = "nowRound", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int nowRound
 		{
@@ -1205,6 +1228,7 @@ namespace GameProtolcol
 			}
 		}
 
+		[ProtoMember(5, Name = "lottery", DataFormat = DataFormat.TwosComplement)]
 		public List<int> lottery
 		{
 			get
@@ -1213,6 +1237,7 @@ namespace GameProtolcol
 			}
 		}
 
+		[ProtoMember(6, Name = "info", DataFormat = DataFormat.Default)]
 		public List<DMoneyFireWorksExchangeInfo> info
 		{
 			get
@@ -1221,6 +1246,7 @@ namespace GameProtolcol
 			}
 		}
 
+		[ProtoMember(7, IsRequired = false, Name = "point", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int point
 		{
@@ -1251,6 +1277,7 @@ namespace GameProtolcol
 
 		private readonly List<DMoneyCrossLuckBuy> _state = new List<DMoneyCrossLuckBuy>();
 
+		[ProtoMember(1, Name = "state", DataFormat = DataFormat.Default)]
 		public List<DMoneyCrossLuckBuy> state
 		{
 			get
@@ -1265,7 +1292,7 @@ namespace GameProtolcol
 		}
 	}
 	/// <summary>
-	/// Only type carries a tag, tag 2, and it is required.
+	/// activityId is optional on tag 1, and type carries tag 2 and is required.
 	/// </summary>
 	[Serializable]
 	[ProtoContract(Name = "CSMoneyCrossLuckBuyBuy")]
@@ -1277,6 +1304,7 @@ namespace GameProtolcol
 
 		private IExtension extensionObject;
 
+		[ProtoMember(1, IsRequired = false, Name = "activityId", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int activityId
 		{
@@ -1338,6 +1366,7 @@ namespace GameProtolcol
 
 		private IExtension extensionObject;
 
+		[ProtoMember(1, IsRequired = false, Name = "activityId", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int activityId
 		{
@@ -1364,6 +1393,7 @@ namespace GameProtolcol
 			}
 		}
 
+		[ProtoMember(3, IsRequired = false, Name = "nowRound", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int nowRound
 		{
@@ -1377,6 +1407,7 @@ namespace GameProtolcol
 			}
 		}
 
+		[ProtoMember(4, Name = "lotteryId", DataFormat = DataFormat.TwosComplement)]
 		public List<int> lotteryId
 		{
 			get
@@ -1385,6 +1416,7 @@ namespace GameProtolcol
 			}
 		}
 
+		[ProtoMember(5, IsRequired = false, Name = "leftCount", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int leftCount
 		{
@@ -1398,6 +1430,7 @@ namespace GameProtolcol
 			}
 		}
 
+		[ProtoMember(6, IsRequired = false, Name = "point", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int point
 		{
@@ -1428,6 +1461,7 @@ namespace GameProtolcol
 
 		private IExtension extensionObject;
 
+		[ProtoMember(1, IsRequired = false, Name = "activityId", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int activityId
 		{
@@ -1491,6 +1525,7 @@ namespace GameProtolcol
 			}
 		}
 
+		[ProtoMember(3, IsRequired = false, Name = "lotteryId", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int lotteryId
 		{

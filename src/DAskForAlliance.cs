@@ -21,6 +21,7 @@ namespace GameProtolcol
         /// </summary>
         private long _askUnionId;
 
+        [ProtoMember(1, IsRequired = false, Name = @"askUnionId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long askUnionId
         {
@@ -34,6 +35,7 @@ namespace GameProtolcol
         /// </summary>
         private string _askUnionName = "";
 
+        [ProtoMember(2, IsRequired = false, Name = @"askUnionName", DataFormat = DataFormat.Default)]
         [DefaultValue("")]
         public string askUnionName
         {
@@ -46,6 +48,7 @@ namespace GameProtolcol
         /// </summary>
         private long _askForUnionId;
 
+        [ProtoMember(3, IsRequired = false, Name = @"askForUnionId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long askForUnionId
         {
@@ -55,6 +58,7 @@ namespace GameProtolcol
 
         private string _askForUnionName = "";
 
+        [ProtoMember(4, IsRequired = false, Name = @"askForUnionName", DataFormat = DataFormat.Default)]
         [DefaultValue("")]
         public string askForUnionName
         {
@@ -67,6 +71,7 @@ namespace GameProtolcol
         /// </summary>
         private long _askHumanId;
 
+        [ProtoMember(5, IsRequired = false, Name = @"askHumanId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long askHumanId
         {
@@ -76,6 +81,7 @@ namespace GameProtolcol
 
         private string _askHumanName = "";
 
+        [ProtoMember(6, IsRequired = false, Name = @"askHumanName", DataFormat = DataFormat.Default)]
         [DefaultValue("")]
         public string askHumanName
         {
@@ -88,6 +94,7 @@ namespace GameProtolcol
         /// </summary>
         private long _datetime;
 
+        [ProtoMember(7, IsRequired = false, Name = @"datetime", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long datetime
         {
@@ -100,6 +107,7 @@ namespace GameProtolcol
         /// </summary>
         private DUnionSummaryInfo _askUnionSum;
 
+        [ProtoMember(8, IsRequired = false, Name = @"askUnionSum", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public DUnionSummaryInfo askUnionSum
         {

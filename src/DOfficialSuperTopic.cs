@@ -65,6 +65,7 @@ namespace GameProtolcol
             }
         }
 
+        [ProtoMember(3, IsRequired=false, Name="tag", DataFormat=DataFormat.Default)]
         [DefaultValue("")]
         public string tag
         {
@@ -78,6 +79,7 @@ namespace GameProtolcol
             }
         }
 
+        [ProtoMember(4, IsRequired=false, Name="text", DataFormat=DataFormat.Default)]
         [DefaultValue("")]
         public string text
         {
@@ -94,6 +96,7 @@ namespace GameProtolcol
         /// <summary>
         /// An int defaulting to 0; the code does not interpret the value.
         /// </summary>
+        [ProtoMember(5, IsRequired=false, Name="templateSn", DataFormat=DataFormat.TwosComplement)]
         [DefaultValue(0)]
         public int templateSn
         {

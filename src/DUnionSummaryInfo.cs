@@ -1,8 +1,8 @@
 /*
  * Shared summary of one union, nested in the union list, alliance info and alliance request
  * messages. It carries the union's server, id, name, level, member counts, president, declaration,
- * combat total and the ids and names of related unions, plus times. The first eight properties
- * carry explicit optional protobuf tags 1 to 8 with defaults, so default values are left off the
+ * combat total and the ids and names of related unions, plus times. All seventeen properties
+ * carry explicit optional protobuf tags 1 to 17 with defaults, so default values are left off the
  * wire and decode back to those defaults. Every string starts as "" and every number as 0, so a
  * fresh or sparse instance never holds null strings unless a caller assigns one.
  */
@@ -22,7 +22,7 @@ namespace GameProtolcol
         /// </summary>
         private string _serverName = "";
         /// <summary>
-        /// Tag 1, length-prefixed UTF-8 string; tags 1 to 8 are taken, so a new tagged field needs
+        /// Tag 1, length-prefixed UTF-8 string; tags 1 to 17 are taken, so a new tagged field needs
         /// a higher number.
         /// </summary>
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"serverName", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -91,7 +91,7 @@ namespace GameProtolcol
             set { _presidentName = value; }
         }
         /// <summary>
-        /// Tag 8, the last explicit tag; an empty declaration is left off the wire.
+        /// Tag 8; an empty declaration is left off the wire.
         /// </summary>
         private string _declaration = "";
         [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"declaration", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -107,6 +107,7 @@ namespace GameProtolcol
         /// </summary>
         private long _allianceUnionId;
 
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"allianceUnionId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long allianceUnionId
         {
@@ -116,6 +117,7 @@ namespace GameProtolcol
 
         private string _allianceUnionName = "";
 
+        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"allianceUnionName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue("")]
         public string allianceUnionName
         {
@@ -128,6 +130,7 @@ namespace GameProtolcol
         /// </summary>
         private long _combatTotal;
 
+        [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"combatTotal", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long combatTotal
         {
@@ -137,6 +140,7 @@ namespace GameProtolcol
 
         private string _sign = "";
 
+        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"sign", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue("")]
         public string sign
         {
@@ -149,6 +153,7 @@ namespace GameProtolcol
         /// </summary>
         private long _index;
 
+        [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [DefaultValue(0L)]
         public long index
         {
@@ -161,6 +166,7 @@ namespace GameProtolcol
         /// </summary>
         private long _declareUnionId;
 
+        [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"declareUnionId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [DefaultValue(0L)]
         public long declareUnionId
         {
@@ -170,6 +176,7 @@ namespace GameProtolcol
 
         private string _declareUnionName = "";
 
+        [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"declareUnionName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue("")]
         public string declareUnionName
         {
@@ -182,6 +189,7 @@ namespace GameProtolcol
         /// </summary>
         private long _freedomUnionId;
 
+        [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"freedomUnionId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [DefaultValue(0L)]
         public long freedomUnionId
         {
@@ -191,6 +199,7 @@ namespace GameProtolcol
 
         private long _freedomTime;
 
+        [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"freedomTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [DefaultValue(0L)]
         public long freedomTime
         {

@@ -59,6 +59,7 @@ namespace GameProtolcol
             }
         }
 
+        [ProtoMember(2, IsRequired=false, Name="timeMs", DataFormat=DataFormat.TwosComplement)]
         [DefaultValue((long)0L)]
         public long timeMs
         {
@@ -89,6 +90,7 @@ namespace GameProtolcol
             }
         }
 
+        [ProtoMember(4, IsRequired=false, Name="humanName", DataFormat=DataFormat.Default)]
         [DefaultValue("")]
         public string humanName
         {
@@ -105,6 +107,7 @@ namespace GameProtolcol
         /// <summary>
         /// The default is null, so an entry can arrive with no body at all.
         /// </summary>
+        [ProtoMember(5, IsRequired=false, Name="content", DataFormat=DataFormat.Default)]
         [DefaultValue((string) null)]
         public DVoteContent content
         {
@@ -118,6 +121,7 @@ namespace GameProtolcol
             }
         }
 
+        [ProtoMember(6, IsRequired=false, Name="likeCount", DataFormat=DataFormat.TwosComplement)]
         [DefaultValue(0)]
         public int likeCount
         {
@@ -134,6 +138,7 @@ namespace GameProtolcol
         /// <summary>
         /// Defaults to false, so an entry without the flag reads as not liked.
         /// </summary>
+        [ProtoMember(7, IsRequired=false, Name="liked", DataFormat=DataFormat.Default)]
         [DefaultValue(false)]
         public bool liked
         {
@@ -147,6 +152,7 @@ namespace GameProtolcol
             }
         }
 
+        [ProtoMember(8, IsRequired=false, Name="serverId", DataFormat=DataFormat.TwosComplement)]
         [DefaultValue(0)]
         public int serverId
         {
@@ -160,6 +166,7 @@ namespace GameProtolcol
             }
         }
 
+        [ProtoMember(9, IsRequired=false, Name="serverName", DataFormat=DataFormat.Default)]
         [DefaultValue("")]
         public string serverName
         {

@@ -57,6 +57,7 @@ namespace GameProtolcol
             }
         }
 
+        [ProtoMember(3, IsRequired=false, Name="picture", DataFormat=DataFormat.Default)]
         [DefaultValue((string) null)]
         public DIdentifiableContent picture
         {

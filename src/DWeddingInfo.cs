@@ -157,6 +157,7 @@ namespace GameProtolcol
 			set { _isFlowerSubmit = value; }
 		}
 		private long _partyId;
+		[ProtoMember(14, IsRequired = false, Name=@"partyId", DataFormat = DataFormat.FixedSize)]
 		[DefaultValue(default(long))]
 		public long partyId
 		{
@@ -230,6 +231,7 @@ namespace GameProtolcol
 			set { _level = value; }
 		}
 		private int _dogFoodLeft;
+		[ProtoMember(6, IsRequired = false, Name=@"dogFoodLeft", DataFormat = DataFormat.FixedSize)]
 		[DefaultValue(default(int))]
 		public int dogFoodLeft
 		{
@@ -286,6 +288,7 @@ namespace GameProtolcol
 			set { _humanB = value; }
 		}
 		private int _hotValue;
+		[ProtoMember(5, IsRequired = false, Name=@"hotValue", DataFormat = DataFormat.FixedSize)]
 		[DefaultValue(default(int))]
 		public int hotValue
 		{
@@ -305,6 +308,7 @@ namespace GameProtolcol
 	public class DBookWeddingInfo : IExtensible
 	{
 		private int _timeSn;
+		[ProtoMember(1, IsRequired = false, Name=@"timeSn", DataFormat = DataFormat.FixedSize)]
 		[DefaultValue(default(int))]
 		public int timeSn
 		{
@@ -347,6 +351,7 @@ namespace GameProtolcol
 			set { _name = value; }
 		}
 		private int _roseColor;
+		[ProtoMember(3, IsRequired = false, Name=@"roseColor", DataFormat = DataFormat.FixedSize)]
 		[DefaultValue(default(int))]
 		public int roseColor
 		{
@@ -373,6 +378,7 @@ namespace GameProtolcol
 			set { _humanName = value; }
 		}
 		private int _dogFoodLeft;
+		[ProtoMember(2, IsRequired = false, Name=@"dogFoodLeft", DataFormat = DataFormat.FixedSize)]
 		[DefaultValue(default(int))]
 		public int dogFoodLeft
 		{
@@ -429,6 +435,7 @@ namespace GameProtolcol
 	public class SCQueryWeddingStateResult : IExtensible
 	{
 		private DWeddingInfo _weddingInfo;
+		[ProtoMember(1, IsRequired = false, Name=@"weddingInfo", DataFormat = DataFormat.Default)]
 		[DefaultValue(null)]
 		public DWeddingInfo weddingInfo
 		{
@@ -492,6 +499,7 @@ namespace GameProtolcol
 	public class CSBuyWeddingReward : IExtensible
 	{
 		private int _rewardSn;
+		[ProtoMember(1, IsRequired = false, Name=@"rewardSn", DataFormat = DataFormat.FixedSize)]
 		[DefaultValue(default(int))]
 		public int rewardSn
 		{
@@ -559,12 +567,14 @@ namespace GameProtolcol
 		/// replacing it. The same holds for tomorrowBookList.
 		/// </summary>
 		private readonly List<DBookWeddingInfo> _bookList = new List<DBookWeddingInfo>();
+		[ProtoMember(2, Name=@"bookList", DataFormat = DataFormat.Default)]
 		public List<DBookWeddingInfo> bookList
 		{
 			get { return _bookList; }
 		}
   
 		private readonly List<DBookWeddingInfo> _tomorrowBookList = new List<DBookWeddingInfo>();
+		[ProtoMember(3, Name=@"tomorrowBookList", DataFormat = DataFormat.Default)]
 		public List<DBookWeddingInfo> tomorrowBookList
 		{
 			get { return _tomorrowBookList; }
@@ -582,12 +592,14 @@ namespace GameProtolcol
 	public class CSBookWeddingParty : IExtensible
 	{
 		private int _timeSn;
+		[ProtoMember(1, IsRequired = true, Name=@"timeSn", DataFormat = DataFormat.FixedSize)]
 		public int timeSn
 		{
 			get { return _timeSn; }
 			set { _timeSn = value; }
 		}
 		private bool _isToday;
+		[ProtoMember(2, IsRequired = true, Name=@"isToday", DataFormat = DataFormat.Default)]
 		public bool isToday
 		{
 			get { return _isToday; }
@@ -613,12 +625,14 @@ namespace GameProtolcol
 			set { _result = value; }
 		}
 		private readonly List<DBookWeddingInfo> _bookList = new List<DBookWeddingInfo>();
+		[ProtoMember(2, Name=@"bookList", DataFormat = DataFormat.Default)]
 		public List<DBookWeddingInfo> bookList
 		{
 			get { return _bookList; }
 		}
   
 		private readonly List<DBookWeddingInfo> _tomorrowBookList = new List<DBookWeddingInfo>();
+		[ProtoMember(3, Name=@"tomorrowBookList", DataFormat = DataFormat.Default)]
 		public List<DBookWeddingInfo> tomorrowBookList
 		{
 			get { return _tomorrowBookList; }
@@ -655,24 +669,28 @@ namespace GameProtolcol
 			set { _result = value; }
 		}
 		private readonly List<DWeddingHumanInfo> _applyList = new List<DWeddingHumanInfo>();
+		[ProtoMember(2, Name=@"applyList", DataFormat = DataFormat.Default)]
 		public List<DWeddingHumanInfo> applyList
 		{
 			get { return _applyList; }
 		}
   
 		private readonly List<DWeddingHumanInfo> _invitedList = new List<DWeddingHumanInfo>();
+		[ProtoMember(3, Name=@"invitedList", DataFormat = DataFormat.Default)]
 		public List<DWeddingHumanInfo> invitedList
 		{
 			get { return _invitedList; }
 		}
   
 		private readonly List<DWeddingHumanInfo> _friendList = new List<DWeddingHumanInfo>();
+		[ProtoMember(4, Name=@"friendList", DataFormat = DataFormat.Default)]
 		public List<DWeddingHumanInfo> friendList
 		{
 			get { return _friendList; }
 		}
   
 		private readonly List<DWeddingHumanInfo> _uMemberList = new List<DWeddingHumanInfo>();
+		[ProtoMember(5, Name=@"uMemberList", DataFormat = DataFormat.Default)]
 		public List<DWeddingHumanInfo> uMemberList
 		{
 			get { return _uMemberList; }
@@ -691,6 +709,7 @@ namespace GameProtolcol
 	public class CSInviteGuest : IExtensible
 	{
 		private readonly List<long> _hidList = new List<long>();
+		[ProtoMember(1, Name=@"hidList", DataFormat = DataFormat.FixedSize)]
 		public List<long> hidList
 		{
 			get { return _hidList; }
@@ -715,6 +734,7 @@ namespace GameProtolcol
 			set { _result = value; }
 		}
 		private readonly List<DWeddingHumanInfo> _invitedList = new List<DWeddingHumanInfo>();
+		[ProtoMember(2, Name=@"invitedList", DataFormat = DataFormat.Default)]
 		public List<DWeddingHumanInfo> invitedList
 		{
 			get { return _invitedList; }
@@ -775,6 +795,7 @@ namespace GameProtolcol
 	public class CSDelApplyInvitationCard : IExtensible
 	{
 		private readonly List<long> _hidList = new List<long>();
+		[ProtoMember(1, Name=@"hidList", DataFormat = DataFormat.FixedSize)]
 		public List<long> hidList
 		{
 			get { return _hidList; }
@@ -799,6 +820,7 @@ namespace GameProtolcol
 			set { _result = value; }
 		}
 		private readonly List<long> _hidList = new List<long>();
+		[ProtoMember(2, Name=@"hidList", DataFormat = DataFormat.FixedSize)]
 		public List<long> hidList
 		{
 			get { return _hidList; }
@@ -817,24 +839,28 @@ namespace GameProtolcol
 	public class SCBroadcastWeddingStart : IExtensible
 	{
 		private long _weddingId;
+		[ProtoMember(1, IsRequired = true, Name=@"weddingId", DataFormat = DataFormat.FixedSize)]
 		public long weddingId
 		{
 			get { return _weddingId; }
 			set { _weddingId = value; }
 		}
 		private long _weddingTime;
+		[ProtoMember(2, IsRequired = true, Name=@"weddingTime", DataFormat = DataFormat.FixedSize)]
 		public long weddingTime
 		{
 			get { return _weddingTime; }
 			set { _weddingTime = value; }
 		}
 		private long _partyId;
+		[ProtoMember(3, IsRequired = true, Name=@"partyId", DataFormat = DataFormat.FixedSize)]
 		public long partyId
 		{
 			get { return _partyId; }
 			set { _partyId = value; }
 		}
 		private bool _isMissed;
+		[ProtoMember(4, IsRequired = false, Name=@"isMissed", DataFormat = DataFormat.Default)]
 		[DefaultValue(default(bool))]
 		public bool isMissed
 		{

@@ -134,6 +134,7 @@ namespace GameProtolcol
         /// rather than replaced. A reply with no entries simply leaves it empty.
         /// </summary>
         private readonly List<DFortressCivilian> _recommendCivilians = new List<DFortressCivilian>();
+        [ProtoMember(2, Name = @"recommendCivilians", DataFormat = DataFormat.Default)]
         public List<DFortressCivilian> recommendCivilians
         {
             get { return _recommendCivilians; }
@@ -290,6 +291,7 @@ namespace GameProtolcol
         /// Same readonly pattern as recommendCivilians: never null and filled in place.
         /// </summary>
         private readonly List<DFortressJob> _jobs = new List<DFortressJob>();
+        [ProtoMember(2, Name = @"jobs", DataFormat = DataFormat.Default)]
         public List<DFortressJob> jobs
         {
             get { return _jobs; }
@@ -505,6 +507,7 @@ namespace GameProtolcol
             get { return _resultCode; }
             set { _resultCode = value; }
         }
+        [ProtoMember(2, IsRequired = false, Name = @"fortressCivilian", DataFormat = DataFormat.Default)]
         [System.ComponentModel.DefaultValue(null)]
         public DFortressCivilian fortressCivilian
         {
@@ -534,18 +537,21 @@ namespace GameProtolcol
         /// that touches nothing leaves all three empty.
         /// </summary>
         private readonly List<DFortressCivilian> _adds = new List<DFortressCivilian>();
+        [ProtoMember(1, Name = @"adds", DataFormat = DataFormat.Default)]
         public List<DFortressCivilian> adds
         {
             get { return _adds; }
         }
 
         private readonly List<DFortressCivilian> _mods = new List<DFortressCivilian>();
+        [ProtoMember(2, Name = @"mods", DataFormat = DataFormat.Default)]
         public List<DFortressCivilian> mods
         {
             get { return _mods; }
         }
 
         private readonly List<DFortressCivilian> _dels = new List<DFortressCivilian>();
+        [ProtoMember(3, Name = @"dels", DataFormat = DataFormat.Default)]
         public List<DFortressCivilian> dels
         {
             get { return _dels; }
@@ -618,6 +624,7 @@ namespace GameProtolcol
         /// Readonly and never null; an empty list means no names.
         /// </summary>
         private readonly List<string> _names = new List<string>();
+        [ProtoMember(1, Name = @"names", DataFormat = DataFormat.Default)]
         public List<string> names
         {
             get {
@@ -676,6 +683,7 @@ namespace GameProtolcol
         /// </summary>
         private long _totalRecharge;
 
+        [ProtoMember(1, IsRequired = true, Name = @"totalRecharge", DataFormat = DataFormat.TwosComplement)]
         public long totalRecharge
         {
             get {
@@ -685,6 +693,7 @@ namespace GameProtolcol
 
         private int _reward;
 
+        [ProtoMember(2, IsRequired = true, Name = @"reward", DataFormat = DataFormat.TwosComplement)]
         public int reward
         {
             get {
@@ -738,6 +747,7 @@ namespace GameProtolcol
     {
         private int _reward;
 
+        [ProtoMember(1, IsRequired = true, Name = @"reward", DataFormat = DataFormat.TwosComplement)]
         public int reward
         {
             get {
@@ -809,6 +819,7 @@ namespace GameProtolcol
                 _id = value; }
         }
 
+        [ProtoMember(2, IsRequired = true, Name = @"todayCount", DataFormat = DataFormat.TwosComplement)]
         public int todayCount
         {
             get {
@@ -817,6 +828,7 @@ namespace GameProtolcol
                 _todayCount = value; }
         }
 
+        [ProtoMember(3, IsRequired = true, Name = @"yesterdayCount", DataFormat = DataFormat.TwosComplement)]
         public int yesterdayCount
         {
             get {
@@ -825,6 +837,7 @@ namespace GameProtolcol
                 _yesterdayCount = value; }
         }
 
+        [ProtoMember(4, IsRequired = true, Name = @"yesterdayId", DataFormat = DataFormat.TwosComplement)]
         public int yesterdayId
         {
             get {
@@ -833,6 +846,7 @@ namespace GameProtolcol
                 _yesterdayId = value; }
         }
 
+        [ProtoMember(5, IsRequired = true, Name = @"freeReward", DataFormat = DataFormat.Default)]
         public bool freeReward
         {
             get {
@@ -885,6 +899,7 @@ namespace GameProtolcol
     public class DEveryDayGiftInfo : IExtensible
     {
         private readonly List<int> _buyGift = new List<int>();
+        [ProtoMember(1, Name = @"buyGift", DataFormat = DataFormat.TwosComplement)]
         public List<int> buyGift
         {
             get {
@@ -908,6 +923,7 @@ namespace GameProtolcol
 
         private long _starttime;
 
+        [ProtoMember(3, IsRequired = true, Name = @"starttime", DataFormat = DataFormat.TwosComplement)]
         public long starttime
         {
             get {

@@ -84,6 +84,7 @@ namespace GameProtolcol
         }
 
         private int _fairyismEquiped;
+        [ProtoMember(7, IsRequired = false, Name=@"fairyismEquiped", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int fairyismEquiped
         {
@@ -91,6 +92,7 @@ namespace GameProtolcol
             set { _fairyismEquiped = value; }
         }
         private int _lastEquipedSn;
+        [ProtoMember(8, IsRequired = false, Name=@"lastEquipedSn", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int lastEquipedSn
         {
@@ -326,6 +328,7 @@ namespace GameProtolcol
         }
 
         private int _FairyismEquiped;
+        [ProtoMember(2, IsRequired = false, DataFormat = DataFormat.TwosComplement, Name = @"FairyismEquiped")]
         [DefaultValue(default(int))]
         public int FairyismEquiped
         {
@@ -347,6 +350,7 @@ namespace GameProtolcol
     public class CSActiveFairyism : IExtensible
     {
         private int _FairyismSn;
+        [ProtoMember(1, IsRequired = false, Name = @"FairyismSn", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int FairyismSn
         {
@@ -386,6 +390,7 @@ namespace GameProtolcol
     public class CSFairyismUpStar : IExtensible
     {
         private int _FairyismSn;
+        [ProtoMember(1, IsRequired = false, Name = @"FairyismSn", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int FairyismSn
         {
@@ -417,6 +422,7 @@ namespace GameProtolcol
         /// attribute matches that starting state.
         /// </summary>
         private DFairyism _DFairyism;
+        [ProtoMember(2, IsRequired = false, Name = @"DFairyism", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public DFairyism DFairyism
         {
@@ -434,6 +440,7 @@ namespace GameProtolcol
     public class CSFairyismEquip : IExtensible
     {
         private int _fairyismSn;
+        [ProtoMember(1, IsRequired = false, Name = @"fairyismSn", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int fairyismSn
         {
@@ -689,6 +696,7 @@ namespace GameProtolcol
     public class DGodEquipPartInfo : IExtensible
     {
         private int _part;
+        [ProtoMember(1, IsRequired = false, Name = @"part", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int part
         {
@@ -707,6 +715,7 @@ namespace GameProtolcol
             set { _level = value; }
         }
         private int _exp;
+        [ProtoMember(3, IsRequired = false, Name = @"exp", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int exp
         {
@@ -724,6 +733,7 @@ namespace GameProtolcol
     public class CSGodEquipEnhance : IExtensible
     {
         private int _part;
+        [ProtoMember(1, IsRequired = false, Name = @"part", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int part
         {
@@ -731,6 +741,7 @@ namespace GameProtolcol
             set { _part = value; }
         }
         private int _costItemSn;
+        [ProtoMember(2, IsRequired = false, Name = @"costItemSn", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int costItemSn
         {
@@ -859,6 +870,7 @@ namespace GameProtolcol
     public class CSHotfix1 : IExtensible
     {
         private string _field1 = "";
+        [ProtoMember(1, IsRequired = false, Name = @"field1", DataFormat = DataFormat.Default)]
         [DefaultValue("")]
         public string field1
         {
@@ -879,6 +891,7 @@ namespace GameProtolcol
     public class SCHotfix1 : IExtensible
     {
         private string _field1 = "";
+        [ProtoMember(1, IsRequired = false, Name = @"field1", DataFormat = DataFormat.Default)]
         [DefaultValue("")]
         public string field1
         {

@@ -80,6 +80,7 @@ namespace GameProtolcol
         public CSBuyFortressSpot() {}
         
         private long _spotId;
+        [ProtoMember(1, IsRequired = true, Name=@"spotId", DataFormat = DataFormat.TwosComplement)]
         public long spotId
         {
             get { return _spotId; }
@@ -138,6 +139,7 @@ namespace GameProtolcol
         /// this member's default.
         /// </summary>
         private int _leftSecs = default(int);
+        [ProtoMember(2, IsRequired = false, Name=@"leftSecs", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int leftSecs
         {
@@ -150,10 +152,12 @@ namespace GameProtolcol
         /// empty.
         /// </summary>
         private readonly List<DFortressArchitecture> _architectures = new List<DFortressArchitecture>();
+        [ProtoMember(3, Name=@"architectures", DataFormat = DataFormat.Default)]
         public List<DFortressArchitecture> architectures
             => _architectures;
 
         private readonly List<DFortressSpot> _spots = new List<DFortressSpot>();
+        [ProtoMember(4, Name=@"spots", DataFormat = DataFormat.Default)]
         public List<DFortressSpot> spots
             => _spots;
 
@@ -162,6 +166,7 @@ namespace GameProtolcol
         /// messages.
         /// </summary>
         private long _huntGoalSpotId = default(long);
+        [ProtoMember(5, IsRequired = false, Name=@"huntGoalSpotId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long huntGoalSpotId
         {
@@ -173,6 +178,7 @@ namespace GameProtolcol
         /// reply uses.
         /// </summary>
         private int _huntGoalLeftTimes = default(int);
+        [ProtoMember(6, IsRequired = false, Name=@"huntGoalLeftTimes", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int huntGoalLeftTimes
         {
@@ -184,6 +190,7 @@ namespace GameProtolcol
         /// as long and start at zero until the reply is filled.
         /// </summary>
         private long _fund = default(long);
+        [ProtoMember(7, IsRequired = false, Name=@"fund", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long fund
         {
@@ -191,6 +198,7 @@ namespace GameProtolcol
             set { _fund = value; }
         }
         private long _stone = default(long);
+        [ProtoMember(8, IsRequired = false, Name=@"stone", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long stone
         {
@@ -198,6 +206,7 @@ namespace GameProtolcol
             set { _stone = value; }
         }
         private long _wood = default(long);
+        [ProtoMember(9, IsRequired = false, Name=@"wood", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long wood
         {
@@ -205,6 +214,7 @@ namespace GameProtolcol
             set { _wood = value; }
         }
         private long _food = default(long);
+        [ProtoMember(10, IsRequired = false, Name=@"food", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long food
         {
@@ -212,6 +222,7 @@ namespace GameProtolcol
             set { _food = value; }
         }
         private long _cloth = default(long);
+        [ProtoMember(11, IsRequired = false, Name=@"cloth", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long cloth
         {
@@ -233,6 +244,7 @@ namespace GameProtolcol
         public CSPlaceFortressArchitecture() {}
         
         private long _spotId;
+        [ProtoMember(1, IsRequired = true, Name=@"spotId", DataFormat = DataFormat.TwosComplement)]
         public long spotId
         {
             get { return _spotId; }
@@ -243,6 +255,7 @@ namespace GameProtolcol
         /// an empty list is a valid state for a new instance.
         /// </summary>
         private readonly List<DFortressOrder> _orders = new List<DFortressOrder>();
+        [ProtoMember(2, Name=@"orders", DataFormat = DataFormat.Default)]
         public List<DFortressOrder> orders
             => _orders;
 
@@ -278,6 +291,7 @@ namespace GameProtolcol
         public CSEnterFortressSpot() {}
         
         private long _spotId;
+        [ProtoMember(1, IsRequired = true, Name=@"spotId", DataFormat = DataFormat.TwosComplement)]
         public long spotId
         {
             get { return _spotId; }
@@ -288,6 +302,7 @@ namespace GameProtolcol
         /// value.
         /// </summary>
         private DVector3 _posBegin;
+        [ProtoMember(2, IsRequired = true, Name=@"posBegin", DataFormat = DataFormat.Default)]
         public DVector3 posBegin
         {
             get { return _posBegin; }
@@ -340,12 +355,14 @@ namespace GameProtolcol
         public CSLeaveFortressSpot() {}
         
         private long _spotId;
+        [ProtoMember(1, IsRequired = true, Name=@"spotId", DataFormat = DataFormat.TwosComplement)]
         public long spotId
         {
             get { return _spotId; }
             set { _spotId = value; }
         }
         private DVector3 _posBegin;
+        [ProtoMember(2, IsRequired = true, Name=@"posBegin", DataFormat = DataFormat.Default)]
         public DVector3 posBegin
         {
             get { return _posBegin; }
@@ -395,6 +412,7 @@ namespace GameProtolcol
         public CSSetFortressHuntGoal() {}
         
         private long _huntGoalSpotId = default(long);
+        [ProtoMember(1, IsRequired = true, Name=@"huntGoalSpotId", DataFormat = DataFormat.TwosComplement)]
         public long huntGoalSpotId
         {
             get { return _huntGoalSpotId; }
@@ -422,6 +440,7 @@ namespace GameProtolcol
         /// caller can refresh both values from this reply alone.
         /// </summary>
         private long _huntGoalSpotId = default(long);
+        [ProtoMember(2, IsRequired = false, Name=@"huntGoalSpotId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long huntGoalSpotId
         {
@@ -429,6 +448,7 @@ namespace GameProtolcol
             set { _huntGoalSpotId = value; }
         }
         private int _huntGoalLeftTimes = default(int);
+        [ProtoMember(3, IsRequired = false, Name=@"huntGoalLeftTimes", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int huntGoalLeftTimes
         {
@@ -489,6 +509,7 @@ namespace GameProtolcol
         /// repairPoint value.
         /// </summary>
         private int _durable = default(int);
+        [ProtoMember(3, IsRequired = false, Name=@"durable", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int durable
         {
@@ -500,6 +521,7 @@ namespace GameProtolcol
         /// compare it only with values from the same source.
         /// </summary>
         private long _constructedTimestamp = default(long);
+        [ProtoMember(5, IsRequired = false, Name=@"constructedTimestamp", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long constructedTimestamp
         {
@@ -547,6 +569,7 @@ namespace GameProtolcol
         /// is what a reply with no records produces.
         /// </summary>
         private readonly List<DFortressRecordInfo> _fortressList = new List<DFortressRecordInfo>();
+        [ProtoMember(2, Name=@"fortressList", DataFormat = DataFormat.Default)]
         public List<DFortressRecordInfo> fortressList
             => _fortressList;
 
@@ -599,6 +622,7 @@ namespace GameProtolcol
         /// the default for this member.
         /// </summary>
         private DFortressRecordInfo _fortressInfo = null;
+        [ProtoMember(2, IsRequired = false, Name=@"fortressInfo", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public DFortressRecordInfo fortressInfo
         {
@@ -610,6 +634,7 @@ namespace GameProtolcol
         /// int range cannot be stored here.
         /// </summary>
         private int _fortressMaintainCostSum = default(int);
+        [ProtoMember(3, IsRequired = false, Name=@"fortressMaintainCostSum", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int fortressMaintainCostSum
         {
@@ -640,6 +665,7 @@ namespace GameProtolcol
             set { _sn = value; }
         }
         private int _repairPoint;
+        [ProtoMember(2, IsRequired = true, Name=@"repairPoint", DataFormat = DataFormat.TwosComplement)]
         public int repairPoint
         {
             get { return _repairPoint; }
@@ -668,6 +694,7 @@ namespace GameProtolcol
             set { _result = value; }
         }
         private DFortressRecordInfo _fortressInfo = null;
+        [ProtoMember(2, IsRequired = false, Name=@"fortressInfo", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public DFortressRecordInfo fortressInfo
         {
@@ -675,6 +702,7 @@ namespace GameProtolcol
             set { _fortressInfo = value; }
         }
         private int _fortressMaintainCostSum = default(int);
+        [ProtoMember(3, IsRequired = false, Name=@"fortressMaintainCostSum", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int fortressMaintainCostSum
         {
@@ -695,6 +723,7 @@ namespace GameProtolcol
         public CSGetFortressResourcePos() {}
         
         private long _fortressSpotId;
+        [ProtoMember(1, IsRequired = true, Name=@"fortressSpotId", DataFormat = DataFormat.TwosComplement)]
         public long fortressSpotId
         {
             get { return _fortressSpotId; }
@@ -725,6 +754,7 @@ namespace GameProtolcol
         /// for null before reading a position.
         /// </summary>
         private DVector3 _fortressResourcePos = null;
+        [ProtoMember(2, IsRequired = false, Name=@"fortressResourcePos", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public DVector3 fortressResourcePos
         {
@@ -735,6 +765,7 @@ namespace GameProtolcol
         /// A 64-bit id that starts at zero, so zero is what an unset reply carries.
         /// </summary>
         private long _fortressResourceId = default(long);
+        [ProtoMember(3, IsRequired = false, Name=@"fortressResourceId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long fortressResourceId
         {
@@ -742,6 +773,7 @@ namespace GameProtolcol
             set { _fortressResourceId = value; }
         }
         private long _fortressSpotId = default(long);
+        [ProtoMember(4, IsRequired = false, Name=@"fortressSpotId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long fortressSpotId
         {
@@ -767,6 +799,7 @@ namespace GameProtolcol
         /// Readonly and never null; an update with no changed spots arrives as an empty list.
         /// </summary>
         private readonly List<DFortressSpot> _modSpots = new List<DFortressSpot>();
+        [ProtoMember(1, Name=@"modSpots", DataFormat = DataFormat.Default)]
         public List<DFortressSpot> modSpots
             => _modSpots;
 
@@ -784,6 +817,7 @@ namespace GameProtolcol
         /// Identifies the spot by an int sn, while spot messages elsewhere use 64-bit spot ids.
         /// </summary>
         private int _spotSn = default(int);
+        [ProtoMember(1, IsRequired = false, Name=@"spotSn", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int spotSn
         {
@@ -795,6 +829,7 @@ namespace GameProtolcol
         /// architecture element type.
         /// </summary>
         private readonly List<DFortressArchitecture> _architectures = new List<DFortressArchitecture>();
+        [ProtoMember(2, Name=@"architectures", DataFormat = DataFormat.Default)]
         public List<DFortressArchitecture> architectures
             => _architectures;
 
@@ -812,12 +847,14 @@ namespace GameProtolcol
         public SCFortressTransferOutCountDown() {}
         
         private int _spotSn;
+        [ProtoMember(1, IsRequired = true, Name=@"spotSn", DataFormat = DataFormat.TwosComplement)]
         public int spotSn
         {
             get { return _spotSn; }
             set { _spotSn = value; }
         }
         private int _leftSecs;
+        [ProtoMember(2, IsRequired = true, Name=@"leftSecs", DataFormat = DataFormat.TwosComplement)]
         public int leftSecs
         {
             get { return _leftSecs; }
@@ -837,6 +874,7 @@ namespace GameProtolcol
         public SCFortressExploitProgress() {}
         
         private int _exploitPercent;
+        [ProtoMember(1, IsRequired = true, Name=@"exploitPercent", DataFormat = DataFormat.TwosComplement)]
         public int exploitPercent
         {
             get { return _exploitPercent; }
@@ -857,6 +895,7 @@ namespace GameProtolcol
         public SCFortressHuntTimesUpdate() {}
         
         private int _huntTimes;
+        [ProtoMember(1, IsRequired = true, Name=@"huntTimes", DataFormat = DataFormat.TwosComplement)]
         public int huntTimes
         {
             get { return _huntTimes; }
@@ -877,6 +916,7 @@ namespace GameProtolcol
         public CSFortressArchitecturePos() {}
         
         private int _fortressArchitectureSn;
+        [ProtoMember(1, IsRequired = true, Name=@"fortressArchitectureSn", DataFormat = DataFormat.TwosComplement)]
         public int fortressArchitectureSn
         {
             get { return _fortressArchitectureSn; }
@@ -906,12 +946,14 @@ namespace GameProtolcol
         /// Null until set, like the resource position in SCGetFortressResourcePos.
         /// </summary>
         private DVector3 _fortressArchitecturePos = null;
+        [ProtoMember(2, IsRequired = true, Name=@"fortressArchitecturePos", DataFormat = DataFormat.Default)]
         public DVector3 fortressArchitecturePos
         {
             get { return _fortressArchitecturePos; }
             set { _fortressArchitecturePos = value; }
         }
         private int _fortressSn;
+        [ProtoMember(3, IsRequired = true, Name=@"fortressSn", DataFormat = DataFormat.TwosComplement)]
         public int fortressSn
         {
             get { return _fortressSn; }
@@ -970,6 +1012,7 @@ namespace GameProtolcol
         /// Readonly and never null; a reply with no recommendations leaves it empty.
         /// </summary>
         private readonly List<DFortressCivilian> _recommendCivilians = new List<DFortressCivilian>();
+        [ProtoMember(2, Name=@"recommendCivilians", DataFormat = DataFormat.Default)]
         public List<DFortressCivilian> recommendCivilians
             => _recommendCivilians;
 

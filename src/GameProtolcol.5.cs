@@ -12,10 +12,10 @@ namespace GameProtolcol
 {
 
     /// <summary>
-    /// Jump-game progress message whose only wire member is pos as field 1. ProtoContract and
-    /// ProtoContractAttribute name the same attribute class. The Name values feed schema output and
-    /// are never written to the wire, so renaming a class keeps compatibility, but renumbering a
-    /// member does not.
+    /// Jump-game progress message carrying pos as field 1 and triggerBox as field 2. ProtoContract
+    /// and ProtoContractAttribute name the same attribute class. The Name values feed schema output
+    /// and are never written to the wire, so renaming a class keeps compatibility, but renumbering
+    /// a member does not.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CSMiniGameGoblinJumpNotifyProgress")]
     public class CSMiniGameGoblinJumpNotifyProgress : global::ProtoBuf.IExtensible
@@ -41,6 +41,7 @@ namespace GameProtolcol
             get { return _pos; }
             set { _pos = value; }
         }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"triggerBox", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool triggerBox
         {
@@ -59,8 +60,8 @@ namespace GameProtolcol
     }
 
     /// <summary>
-    /// Score notification for the jump game whose only wire member is score as field 1, written as
-    /// a ZigZag varint.
+    /// Score notification for the jump game carrying score as field 1 and boxSn as field 2, both
+    /// written as ZigZag varints.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name = @"SCMiniGameGoblinJumpNotifyScore")]
     public class SCMiniGameGoblinJumpNotifyScore : global::ProtoBuf.IExtensible
@@ -80,6 +81,7 @@ namespace GameProtolcol
             get { return _score; }
             set { _score = value; }
         }
+        [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name = @"boxSn", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int boxSn
         {
@@ -119,6 +121,7 @@ namespace GameProtolcol
         /// </summary>
         private readonly global::System.Collections.Generic.List<DItemSnAndNum> _itemInfo = new global::System.Collections.Generic.List<DItemSnAndNum>();
 
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name = @"exceeded", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool exceeded
         {
@@ -226,6 +229,7 @@ namespace GameProtolcol
         /// </summary>
         private readonly global::System.Collections.Generic.List<DItemSnAndNum> _itemInfo = new global::System.Collections.Generic.List<DItemSnAndNum>();
 
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name = @"exceeded", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool exceeded
         {
@@ -325,6 +329,7 @@ namespace GameProtolcol
         /// </summary>
         private readonly global::System.Collections.Generic.List<DItemSnAndNum> _itemInfo = new global::System.Collections.Generic.List<DItemSnAndNum>();
 
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name = @"exceeded", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool exceeded
         {

@@ -100,12 +100,14 @@ namespace GameProtolcol {
     }
 
     long _receiveTime;
+    [ProtoMember(2, IsRequired = true, Name = @"receiveTime", DataFormat = DataFormat.TwosComplement)]
     public long receiveTime {
       get { return _receiveTime; }
       set { _receiveTime = value; }
     }
 
     private bool _receive;
+    [ProtoMember(3, IsRequired = true, Name = @"receive", DataFormat = DataFormat.Default)]
     public bool receive {
       get { return _receive; }
       set { _receive = value; }
@@ -153,6 +155,7 @@ namespace GameProtolcol {
       }
     }
 
+    [ProtoMember(2, IsRequired = true, Name = @"startTime", DataFormat = DataFormat.TwosComplement)]
     public long startTime
     {
       get {
@@ -163,6 +166,7 @@ namespace GameProtolcol {
       }
     }
 
+    [ProtoMember(3, IsRequired = true, Name = @"endTime", DataFormat = DataFormat.TwosComplement)]
     public long endTime
     {
       get {
@@ -173,6 +177,7 @@ namespace GameProtolcol {
       }
     }
 
+    [ProtoMember(4, Name = @"itemInfo", DataFormat = DataFormat.Default)]
     public List<DZeroBuyItem> itemInfo { get { return _itemInfo; } }
 
     private IExtension extensionObject;
@@ -206,6 +211,7 @@ namespace GameProtolcol {
   [Serializable, ProtoContract(Name = @"SCZeroBuyBuySuccess")]
   public class SCZeroBuyBuySuccess : IExtensible {
     private DZeroBuyItem _itemInfo;
+    [ProtoMember(1, IsRequired = true, Name = @"itemInfo", DataFormat = DataFormat.Default)]
     public DZeroBuyItem itemInfo {
       get { return _itemInfo; }
       set { _itemInfo = value; }
@@ -307,48 +313,56 @@ namespace GameProtolcol {
       set { _id = value; }
     }
     private long _startTime = default(long);
+    [ProtoMember(2, IsRequired = false, Name = @"startTime", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(long))]
     public long startTime {
       get { return _startTime; }
       set { _startTime = value; }
     }
     private long _endTime = default(long);
+    [ProtoMember(3, IsRequired = false, Name = @"endTime", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(long))]
     public long endTime {
       get { return _endTime; }
       set { _endTime = value; }
     }
     private int _round = default(int);
+    [ProtoMember(4, IsRequired = false, Name = @"round", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int round {
       get { return _round; }
       set { _round = value; }
     }
     private int _nowCount = default(int);
+    [ProtoMember(5, IsRequired = false, Name = @"nowCount", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int nowCount {
       get { return _nowCount; }
       set { _nowCount = value; }
     }
     private int _personReward = default(int);
+    [ProtoMember(6, IsRequired = false, Name = @"personReward", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int personReward {
       get { return _personReward; }
       set { _personReward = value; }
     }
     private int _fullReward = default(int);
+    [ProtoMember(7, IsRequired = false, Name = @"fullReward", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int fullReward {
       get { return _fullReward; }
       set { _fullReward = value; }
     }
     private int _completeTimes = default(int);
+    [ProtoMember(8, IsRequired = false, Name = @"completeTimes", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int completeTimes {
       get { return _completeTimes; }
       set { _completeTimes = value; }
     }
     private int _fullCompleteTimes = default(int);
+    [ProtoMember(9, IsRequired = false, Name = @"fullCompleteTimes", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int fullCompleteTimes {
       get { return _fullCompleteTimes; }
@@ -374,24 +388,28 @@ namespace GameProtolcol {
   [Serializable, ProtoContract(Name = @"SCMazeRollResult")]
   public class SCMazeRollResult : IExtensible {
     private int _diceNum = default(int);
+    [ProtoMember(1, IsRequired = false, Name = @"diceNum", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int diceNum {
       get { return _diceNum; }
       set { _diceNum = value; }
     }
     private int _nowCount = default(int);
+    [ProtoMember(2, IsRequired = false, Name = @"nowCount", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int nowCount {
       get { return _nowCount; }
       set { _nowCount = value; }
     }
     private int _nowRound = default(int);
+    [ProtoMember(3, IsRequired = false, Name = @"nowRound", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int nowRound {
       get { return _nowRound; }
       set { _nowRound = value; }
     }
     private int _result;
+    [ProtoMember(4, IsRequired = false, Name = @"result", DataFormat = DataFormat.TwosComplement)]
     public int result {
       get { return _result; }
       set { _result = value; }
@@ -423,6 +441,7 @@ namespace GameProtolcol {
   [Serializable, ProtoContract(Name = @"SCMazeGetPersonRewardResult")]
   public class SCMazeGetPersonRewardResult : IExtensible {
     private int _personReward = default(int);
+    [ProtoMember(1, IsRequired = false, Name = @"personReward", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int personReward {
       get { return _personReward; }
@@ -454,6 +473,7 @@ namespace GameProtolcol {
   [Serializable, ProtoContract(Name = @"SCMazeGetFullRewardResult")]
   public class SCMazeGetFullRewardResult : IExtensible {
     private int _fullReward = default(int);
+    [ProtoMember(1, IsRequired = false, Name = @"fullReward", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int fullReward {
       get { return _fullReward; }
@@ -479,6 +499,7 @@ namespace GameProtolcol {
   [Serializable, ProtoContract(Name = @"SCMazeGetTotalCountResult")]
   public class SCMazeGetTotalCountResult : IExtensible {
     private int _totalCount;
+    [ProtoMember(1, IsRequired = true, Name = @"totalCount", DataFormat = DataFormat.TwosComplement)]
     public int totalCount {
       get { return _totalCount; }
       set { _totalCount = value; }
@@ -503,24 +524,28 @@ namespace GameProtolcol {
   [Serializable, ProtoContract(Name = @"SCMazeRollResultMultiple")]
   public class SCMazeRollResultMultiple : IExtensible {
     private int _nowCount = default(int);
+    [ProtoMember(1, IsRequired = false, Name = @"nowCount", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int nowCount {
       get { return _nowCount; }
       set { _nowCount = value; }
     }
     private int _nowRound = default(int);
+    [ProtoMember(2, IsRequired = false, Name = @"nowRound", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int nowRound {
       get { return _nowRound; }
       set { _nowRound = value; }
     }
     private int _completeTimes = default(int);
+    [ProtoMember(3, IsRequired = false, Name = @"completeTimes", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int completeTimes {
       get { return _completeTimes; }
       set { _completeTimes = value; }
     }
     private int _result;
+    [ProtoMember(4, IsRequired = false, Name = @"result", DataFormat = DataFormat.TwosComplement)]
     public int result {
       get { return _result; }
       set { _result = value; }
@@ -661,6 +686,7 @@ namespace GameProtolcol {
   [Serializable, ProtoContract(Name = @"SCMoneyHilarityRewardStatus")]
   public class SCMoneyHilarityRewardStatus : IExtensible {
     private int _totalPoint;
+    [ProtoMember(1, IsRequired = true, Name = @"totalPoint", DataFormat = DataFormat.TwosComplement)]
     public int totalPoint {
       get { return _totalPoint; }
       set { _totalPoint = value; }
@@ -780,12 +806,14 @@ namespace GameProtolcol {
       set { _id = value; }
     }
     private long _startTime = default(long);
+    [ProtoMember(2, IsRequired = false, Name = @"startTime", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(long))]
     public long startTime {
       get { return _startTime; }
       set { _startTime = value; }
     }
     private long _endTime = default(long);
+    [ProtoMember(4, IsRequired = false, Name = @"endTime", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(long))]
     public long endTime {
       get { return _endTime; }
@@ -801,6 +829,7 @@ namespace GameProtolcol {
     [ProtoMember(1, Name = @"sn", DataFormat = DataFormat.TwosComplement)]
     public List<int> sn { get { return _sn; } }
     private readonly List<int> _count = new List<int>();
+    [ProtoMember(5, Name = @"count", DataFormat = DataFormat.TwosComplement)]
     public List<int> count { get { return _count; } }
 
     private IExtension extensionObject;

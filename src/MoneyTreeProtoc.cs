@@ -238,6 +238,7 @@ namespace GameProtolcol
 			}
 		}
 		
+		[ProtoMember(2, IsRequired=true, Name="addDayCount", DataFormat=DataFormat.TwosComplement)]
 		public int addDayCount
 		{
 			get
@@ -270,8 +271,8 @@ namespace GameProtolcol
 	}
 	
 	/// <summary>
-	/// Among its tagged members, reward (field 2) and startTime (field 5) are both required and so
-	/// always written, startTime as a varint long.
+	/// Every scalar member is required and so always written, including reward (field 2) and
+	/// startTime (field 5), the latter as a varint long.
 	/// </summary>
 	[Serializable, ProtoContract(Name="SCMoneyContinuousStatus")]
 	public class SCMoneyContinuousStatus : IExtensible
@@ -288,6 +289,7 @@ namespace GameProtolcol
 		{
 		}
 		
+		[ProtoMember(1, IsRequired=true, Name="todayAddCount", DataFormat=DataFormat.TwosComplement)]
 		public int todayAddCount
 		{
 			get
@@ -313,6 +315,7 @@ namespace GameProtolcol
 			}
 		}
 		
+		[ProtoMember(3, Name="add", DataFormat=DataFormat.Default)]
 		public List<DMoneyContinuousAdd> add
 		{
 			get
@@ -321,6 +324,7 @@ namespace GameProtolcol
 			}
 		}
 		
+		[ProtoMember(4, IsRequired=true, Name="id", DataFormat=DataFormat.TwosComplement)]
 		public int id
 		{
 			get
@@ -346,6 +350,7 @@ namespace GameProtolcol
 			}
 		}
 		
+		[ProtoMember(6, IsRequired=true, Name="endTime", DataFormat=DataFormat.TwosComplement)]
 		public long endTime
 		{
 			get
@@ -408,6 +413,7 @@ namespace GameProtolcol
 		{
 		}
 		
+		[ProtoMember(1, IsRequired=true, Name="reward", DataFormat=DataFormat.TwosComplement)]
 		public int reward
 		{
 			get
@@ -468,6 +474,7 @@ namespace GameProtolcol
 		{
 		}
 		
+		[ProtoMember(1, IsRequired=false, Name="add", DataFormat=DataFormat.Default)]
 		public DMoneyContinuousAdd add
 		{
 			get
@@ -501,6 +508,7 @@ namespace GameProtolcol
 		{
 		}
 		
+		[ProtoMember(1, IsRequired=true, Name="todayAddCount", DataFormat=DataFormat.TwosComplement)]
 		public int todayAddCount
 		{
 			get
@@ -513,6 +521,7 @@ namespace GameProtolcol
 			}
 		}
 		
+		[ProtoMember(2, Name="add", DataFormat=DataFormat.Default)]
 		public List<DMoneyContinuousAdd> add
 		{
 			get

@@ -44,6 +44,7 @@ namespace GameProtolcol
 		}
 
 		private int _awakenTimes;
+		[ProtoMember(3, IsRequired = false, Name = @"awakenTimes", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int awakenTimes
 		{
@@ -83,6 +84,7 @@ namespace GameProtolcol
 	public class SCRebirthComplete : IExtensible
 	{
 		private int _mainProfession;
+		[ProtoMember(1, IsRequired = true, Name = @"mainProfession", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
 		public int mainProfession
 		{
 			get { return _mainProfession; }
@@ -112,6 +114,7 @@ namespace GameProtolcol
 	public class SCRebirthQueryLastTimeResult : IExtensible
 	{
 		private int _lastTime;
+		[ProtoMember(1, IsRequired = true, Name = @"lastTime", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
 		public int lastTime
 		{
 			get { return _lastTime; }
@@ -202,8 +205,8 @@ namespace GameProtolcol
 	}
 
 	/// <summary>
-	/// Same layout as SCChangeProfessionResult: result at tag 1 is always sent, and sn at tag 2 is
-	/// omitted when 0.
+	/// Same layout as SCChangeProfessionResult minus its awakenTimes at tag 3: result at tag 1 is
+	/// always sent, and sn at tag 2 is omitted when 0.
 	/// </summary>
 	[Serializable]
 	[ProtoContract(Name = @"SCProfessionExperienceInstChangeProfession")]
@@ -285,6 +288,7 @@ namespace GameProtolcol
 	public class SCProfessionExperienceWaveKilled : IExtensible
 	{
 		private int _wave;
+		[ProtoMember(1, IsRequired = true, Name = @"wave", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
 		public int wave
 		{
 			get { return _wave; }

@@ -35,6 +35,7 @@ namespace GameProtolcol
         /// it assigns decoded fields. Every message class below keeps one for the same reason.
         /// </summary>
         public SCMoneyCrossLuckBuyOpenUI() {}
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"activityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int activityId
         {
             get { return _activityId; }
@@ -55,6 +56,7 @@ namespace GameProtolcol
         /// The declared default of 0 equals the field's starting value. An instance that never
         /// received a round number and one that received 0 therefore look the same to a reader.
         /// </summary>
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"nowRound", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int nowRound
         {
@@ -65,6 +67,7 @@ namespace GameProtolcol
         /// Returns the same list instance on every call, so edits made through this property change
         /// the message itself.
         /// </summary>
+        [global::ProtoBuf.ProtoMember(4, Name=@"log", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<DMoneyCrossLuckBuyBuyLog> log
         {
             get { return _log; }
@@ -74,6 +77,7 @@ namespace GameProtolcol
         /// SCMoneyCrossLuckBuyUpdateNewRound carries an activityId and a rewardId of the same
         /// types. Both messages can therefore feed the same per-activity state.
         /// </summary>
+        [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"rewardId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int rewardId
         {
             get { return _rewardId; }
@@ -106,6 +110,7 @@ namespace GameProtolcol
         /// </summary>
         private int _activityId;
         public CSMoneyCrossLuckBuyGetRewardLog() {}
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"activityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int activityId
         {
             get { return _activityId; }
@@ -130,6 +135,7 @@ namespace GameProtolcol
         private int _lotteryId;
         private long _logTime;
         public DMoneyCrossLuckBuyRewardLog() {}
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"round", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int round
         {
             get { return _round; }
@@ -156,6 +162,7 @@ namespace GameProtolcol
             get { return _humanName; }
             set { _humanName = value; }
         }
+        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"lotteryId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int lotteryId
         {
             get { return _lotteryId; }
@@ -165,6 +172,7 @@ namespace GameProtolcol
         /// The time is kept as a raw long. Nothing in these classes converts it or fixes its unit,
         /// so any formatting happens wherever it is shown.
         /// </summary>
+        [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"logTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long logTime
         {
             get { return _logTime; }
@@ -185,6 +193,7 @@ namespace GameProtolcol
         /// </summary>
         private readonly global::System.Collections.Generic.List<DMoneyCrossLuckBuyRewardLog> _log = new global::System.Collections.Generic.List<DMoneyCrossLuckBuyRewardLog>();
         public SCMoneyCrossLuckBuyGetRewardLog() {}
+        [global::ProtoBuf.ProtoMember(1, Name=@"log", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<DMoneyCrossLuckBuyRewardLog> log
         {
             get { return _log; }
@@ -207,11 +216,13 @@ namespace GameProtolcol
         private int _activityId;
         private int _rewardId;
         public SCMoneyCrossLuckBuyUpdateNewRound() {}
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"activityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int activityId
         {
             get { return _activityId; }
             set { _activityId = value; }
         }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"rewardId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int rewardId
         {
             get { return _rewardId; }
@@ -244,6 +255,7 @@ namespace GameProtolcol
             get { return _sn; }
             set { _sn = value; }
         }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"activityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int activityId
         {
             get { return _activityId; }
@@ -267,16 +279,19 @@ namespace GameProtolcol
         private int _point;
         private DMoneyFireWorksExchangeInfo _info;
         public SCMoneyCrossLuckBuyEchange() {}
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"activityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int activityId
         {
             get { return _activityId; }
             set { _activityId = value; }
         }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"point", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int point
         {
             get { return _point; }
             set { _point = value; }
         }
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"info", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public DMoneyFireWorksExchangeInfo info
         {
             get { return _info; }
@@ -374,12 +389,14 @@ namespace GameProtolcol
         /// sortValue is a long. Nothing in these classes sorts rankInfo or checks index against a
         /// row's position in the list, so rows keep whatever order they were decoded in.
         /// </summary>
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"sortValue", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long sortValue
         {
             get { return _sortValue; }
             set { _sortValue = value; }
         }
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int index
         {
@@ -404,6 +421,7 @@ namespace GameProtolcol
         private long _startTime;
         private long _endTime;
         public DMoneyCrossRankStatus() {}
+        [global::ProtoBuf.ProtoMember(1, Name=@"rankInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<DMoneyCrossRank> rankInfo
         {
             get { return _rankInfo; }
@@ -419,11 +437,13 @@ namespace GameProtolcol
             get { return _id; }
             set { _id = value; }
         }
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"startTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long startTime
         {
             get { return _startTime; }
             set { _startTime = value; }
         }
+        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long endTime
         {
             get { return _endTime; }
@@ -466,6 +486,7 @@ namespace GameProtolcol
         private DMoneyCrossRankStatus _infos;
         private long _selfValue;
         public SCMoneyCrossRankGetInfo() {}
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"infos", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public DMoneyCrossRankStatus infos
         {
             get { return _infos; }
@@ -475,6 +496,7 @@ namespace GameProtolcol
         /// selfValue is a long like DMoneyCrossRank.sortValue, so the two can be compared without
         /// conversion.
         /// </summary>
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"selfValue", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long selfValue
         {
             get { return _selfValue; }
@@ -499,8 +521,8 @@ namespace GameProtolcol
         private long _endTime;
         public DMoneyCrossRankHumanStatus() {}
         /// <summary>
-        /// id is tag 1 and required here, while startTime and endTime carry no attributes in this
-        /// class, unlike the same names in SCMoneyCrossRankActivityStatus.
+        /// id is tag 1 and required here, while startTime and endTime are required tags 2 and 3 in
+        /// this class, unlike the same names in SCMoneyCrossRankActivityStatus.
         /// </summary>
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int id
@@ -508,11 +530,13 @@ namespace GameProtolcol
             get { return _id; }
             set { _id = value; }
         }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"startTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long startTime
         {
             get { return _startTime; }
             set { _startTime = value; }
         }
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long endTime
         {
             get { return _endTime; }
@@ -533,6 +557,7 @@ namespace GameProtolcol
         /// </summary>
         private readonly global::System.Collections.Generic.List<DMoneyCrossRankHumanStatus> _status = new global::System.Collections.Generic.List<DMoneyCrossRankHumanStatus>();
         public SCMoneyCrossRankStatus() {}
+        [global::ProtoBuf.ProtoMember(1, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<DMoneyCrossRankHumanStatus> status
         {
             get { return _status; }
@@ -549,13 +574,14 @@ namespace GameProtolcol
     {
         /// <summary>
         /// Battle-royale status has the same four members as SCMoneyCrossRankActivityStatus, but
-        /// every field that carries a tag here is optional.
+        /// all four fields are optional here.
         /// </summary>
         private int _status;
         private int _id;
         private long _startTime;
         private long _endTime;
         public SCOnlineBattleRoyaleActivityStatus() {}
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int status
         {
@@ -629,18 +655,21 @@ namespace GameProtolcol
             get { return _id; }
             set { _id = value; }
         }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"startTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long startTime
         {
             get { return _startTime; }
             set { _startTime = value; }
         }
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long endTime
         {
             get { return _endTime; }
             set { _endTime = value; }
         }
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"todayJoinTimes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int todayJoinTimes
         {
@@ -674,11 +703,13 @@ namespace GameProtolcol
             get { return _id; }
             set { _id = value; }
         }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public DMoneyEra status
         {
             get { return _status; }
             set { _status = value; }
         }
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"openUI", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int openUI
         {
             get { return _openUI; }
@@ -751,12 +782,14 @@ namespace GameProtolcol
             get { return _state; }
             set { _state = value; }
         }
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"eventSn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int eventSn
         {
             get { return _eventSn; }
             set { _eventSn = value; }
         }
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"processParam", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string processParam
         {
@@ -795,33 +828,39 @@ namespace GameProtolcol
         private readonly global::System.Collections.Generic.List<int> _events = new global::System.Collections.Generic.List<int>();
         private readonly global::System.Collections.Generic.List<int> _choiceSn = new global::System.Collections.Generic.List<int>();
         public DEraChapter() {}
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"chapterSn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int chapterSn
         {
             get { return _chapterSn; }
             set { _chapterSn = value; }
         }
+        [global::ProtoBuf.ProtoMember(2, Name=@"blocks", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<DEraBlock> blocks
         {
             get { return _blocks; }
         }
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"processPoint", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int processPoint
         {
             get { return _processPoint; }
             set { _processPoint = value; }
         }
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"processReward", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(default(bool))]
         public bool processReward
         {
             get { return _processReward; }
             set { _processReward = value; }
         }
+        [global::ProtoBuf.ProtoMember(5, Name=@"events", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> events
         {
             get { return _events; }
         }
 
+        [global::ProtoBuf.ProtoMember(6, Name=@"choiceSn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> choiceSn
         {
             get { return _choiceSn; }
@@ -846,6 +885,7 @@ namespace GameProtolcol
         private int _score;
         private int _day;
         public DMoneyEra() {}
+        [global::ProtoBuf.ProtoMember(2, Name=@"chapters", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<DEraChapter> chapters
         {
             get { return _chapters; }
@@ -861,12 +901,14 @@ namespace GameProtolcol
             get { return _id; }
             set { _id = value; }
         }
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"startTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long startTime
         {
             get { return _startTime; }
             set { _startTime = value; }
         }
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"endTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long endTime
         {
@@ -884,6 +926,7 @@ namespace GameProtolcol
             get { return _score; }
             set { _score = value; }
         }
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"day", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int day
         {
@@ -905,6 +948,7 @@ namespace GameProtolcol
         /// </summary>
         private readonly global::System.Collections.Generic.List<DMoneyEra> _status = new global::System.Collections.Generic.List<DMoneyEra>();
         public SCMoneyEraStatus() {}
+        [global::ProtoBuf.ProtoMember(1, Name=@"status", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<DMoneyEra> status
         {
             get { return _status; }
@@ -926,11 +970,13 @@ namespace GameProtolcol
         private int _activityId;
         private int _openUI;
         public CSMoneyEraOpenUI() {}
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"activityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int activityId
         {
             get { return _activityId; }
             set { _activityId = value; }
         }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"openUI", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int openUI
         {
             get { return _openUI; }
@@ -954,16 +1000,19 @@ namespace GameProtolcol
         private int _chapterSn;
         private int _index;
         public CSMoneyEraOpenBlock() {}
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"activityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int activityId
         {
             get { return _activityId; }
             set { _activityId = value; }
         }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"chapterSn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int chapterSn
         {
             get { return _chapterSn; }
             set { _chapterSn = value; }
         }
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int index
         {
             get { return _index; }
@@ -986,11 +1035,13 @@ namespace GameProtolcol
         private int _chapterSn;
         private DEraBlock _blocks;
         public SCMoneyEraBlockInfo() {}
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"activityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int activityId
         {
             get { return _activityId; }
             set { _activityId = value; }
         }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"chapterSn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int chapterSn
         {
             get { return _chapterSn; }
@@ -1000,6 +1051,7 @@ namespace GameProtolcol
         /// _blocks has no initializer and declares null as its default. A reply without a block
         /// leaves it null, and readers must check before using it.
         /// </summary>
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"blocks", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public DEraBlock blocks
         {
@@ -1024,21 +1076,25 @@ namespace GameProtolcol
         private int _index;
         private int _chatSn;
         public CSMoneyEraChat() {}
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"activityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int activityId
         {
             get { return _activityId; }
             set { _activityId = value; }
         }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"chapterSn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int chapterSn
         {
             get { return _chapterSn; }
             set { _chapterSn = value; }
         }
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int index
         {
             get { return _index; }
             set { _index = value; }
         }
+        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"chatSn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int chatSn
         {
             get { return _chatSn; }
@@ -1060,11 +1116,13 @@ namespace GameProtolcol
         private int _activityId;
         private int _chapterSn;
         public CSMoneyEraProcessReward() {}
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"activityId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int activityId
         {
             get { return _activityId; }
             set { _activityId = value; }
         }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"chapterSn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int chapterSn
         {
             get { return _chapterSn; }

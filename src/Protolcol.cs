@@ -82,6 +82,7 @@ namespace GameProtolcol {
     public SCGetArmyGradeInfo() {OnConstruct();}
 
     private int _combatRewardMaxSn;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"combatRewardMaxSn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int combatRewardMaxSn {
       get { return _combatRewardMaxSn; }
@@ -89,6 +90,7 @@ namespace GameProtolcol {
     }
 
     private int _armyRewardMaxLevel;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"armyRewardMaxLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int armyRewardMaxLevel {
       get { return _armyRewardMaxLevel; }
@@ -96,6 +98,7 @@ namespace GameProtolcol {
     }
 
     private int _armyGradeStarUpSn;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"armyGradeStarUpSn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int armyGradeStarUpSn {
       get { return _armyGradeStarUpSn; }
@@ -108,6 +111,7 @@ namespace GameProtolcol {
     /// clear it first when reusing an instance.
     /// </summary>
     private readonly scg::List<global::GameProtolcol.DArmyTalent> _armyTalents = new scg::List<global::GameProtolcol.DArmyTalent>();
+    [global::ProtoBuf.ProtoMember(4, Name=@"armyTalents", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<global::GameProtolcol.DArmyTalent> armyTalents {
       get { return _armyTalents; }
     }
@@ -142,6 +146,7 @@ namespace GameProtolcol {
     public SCArmyGradeStarUp() {OnConstruct();}
 
     private int _armyGradeStarUpSn;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"armyGradeStarUpSn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int armyGradeStarUpSn {
       get { return _armyGradeStarUpSn; }
@@ -166,6 +171,7 @@ namespace GameProtolcol {
     public CSArmyDotTalent() {OnConstruct();}
 
     private int _armyTalentSn;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"armyTalentSn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int armyTalentSn {
       get { return _armyTalentSn; }
@@ -187,6 +193,7 @@ namespace GameProtolcol {
     /// before use.
     /// </summary>
     private global::GameProtolcol.DArmyTalent _dotTalentInfo = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"dotTalentInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public global::GameProtolcol.DArmyTalent dotTalentInfo {
       get { return _dotTalentInfo; }
@@ -217,6 +224,7 @@ namespace GameProtolcol {
     public SCResetArmyDot() {OnConstruct();}
 
     private int _ret;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ret", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int ret {
       get { return _ret; }

@@ -28,18 +28,21 @@ namespace GameProtolcol {
     public DServerInfo() {OnConstruct();}
 
     private int _serverId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"serverId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int serverId {
       get { return _serverId; }
       set { _serverId = value; }
     }
 
     private string _serverName;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"serverName", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string serverName {
       get { return _serverName; }
       set { _serverName = value; }
     }
 
     private int _colorSn;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"colorSn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int colorSn {
       get { return _colorSn; }
       set { _colorSn = value; }
@@ -78,12 +81,14 @@ namespace GameProtolcol {
     }
 
     private int _serverId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"serverId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int serverId {
       get { return _serverId; }
       set { _serverId = value; }
     }
 
     private int _humanCount;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"humanCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int humanCount {
       get { return _humanCount; }
@@ -126,12 +131,14 @@ namespace GameProtolcol {
     }
 
     private int _curServerId;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"curServerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int curServerId {
       get { return _curServerId; }
       set { _curServerId = value; }
     }
 
     private int _curFightServerId;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"curFightServerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int curFightServerId {
       get { return _curFightServerId; }
       set { _curFightServerId = value; }
@@ -155,18 +162,21 @@ namespace GameProtolcol {
     public DServerHumanCount() {OnConstruct();}
 
     private int _serverId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"serverId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int serverId {
       get { return _serverId; }
       set { _serverId = value; }
     }
 
     private int _humanCount;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"humanCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int humanCount {
       get { return _humanCount; }
       set { _humanCount = value; }
     }
 
     private long _combat;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"combat", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long combat {
       get { return _combat; }
       set { _combat = value; }
@@ -190,12 +200,14 @@ namespace GameProtolcol {
     public DBattleServerInfo() {OnConstruct();}
 
     private int _serverId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"serverId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int serverId {
       get { return _serverId; }
       set { _serverId = value; }
     }
 
     private int _colorSn;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"colorSn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int colorSn {
       get { return _colorSn; }
       set { _colorSn = value; }
@@ -206,6 +218,7 @@ namespace GameProtolcol {
     /// the same sn from appearing twice.
     /// </summary>
     private readonly scg::List<int> _occupyLandSns = new scg::List<int>();
+    [global::ProtoBuf.ProtoMember(3, Name=@"occupyLandSns", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public scg::List<int> occupyLandSns {
       get { return _occupyLandSns; }
     }
@@ -215,12 +228,14 @@ namespace GameProtolcol {
     /// score, so the two can disagree if a sender sets them inconsistently.
     /// </summary>
     private int _rank;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int rank {
       get { return _rank; }
       set { _rank = value; }
     }
 
     private int _score;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int score {
       get { return _score; }
       set { _score = value; }
@@ -231,24 +246,28 @@ namespace GameProtolcol {
     /// 2,147,483,647 wraps in unchecked code before it is ever assigned.
     /// </summary>
     private int _killCountSum;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"killCountSum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int killCountSum {
       get { return _killCountSum; }
       set { _killCountSum = value; }
     }
 
     private int _dieCountSum;
+    [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"dieCountSum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int dieCountSum {
       get { return _dieCountSum; }
       set { _dieCountSum = value; }
     }
 
     private int _activeHumanSum;
+    [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name=@"activeHumanSum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int activeHumanSum {
       get { return _activeHumanSum; }
       set { _activeHumanSum = value; }
     }
 
     private long _serverCombat;
+    [global::ProtoBuf.ProtoMember(9, IsRequired = true, Name=@"serverCombat", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long serverCombat {
       get { return _serverCombat; }
       set { _serverCombat = value; }
@@ -258,6 +277,7 @@ namespace GameProtolcol {
     /// The only member of this class marked with DefaultValue(0).
     /// </summary>
     private int _outsideBuffCount;
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"outsideBuffCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int outsideBuffCount {
       get { return _outsideBuffCount; }
@@ -278,7 +298,7 @@ namespace GameProtolcol {
     /// <summary>
     /// One row of SCSettlePanel's player ranking. Its first four members are numbered 1 to 4 and
     /// required, so rank and humanId are written even when 0; killCount, dieCount and combat follow
-    /// without field numbers.
+    /// as required fields 5, 6 and 7.
     /// </summary>
     public DHumanRankInfo() {OnConstruct();}
 
@@ -318,18 +338,21 @@ namespace GameProtolcol {
     }
 
     private int _killCount;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"killCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int killCount {
       get { return _killCount; }
       set { _killCount = value; }
     }
 
     private int _dieCount;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"dieCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int dieCount {
       get { return _dieCount; }
       set { _dieCount = value; }
     }
 
     private long _combat;
+    [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"combat", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public long combat {
       get { return _combat; }
       set { _combat = value; }
@@ -385,6 +408,7 @@ namespace GameProtolcol {
     /// here sorts them, and decoding into an existing instance appends to this list.
     /// </summary>
     private readonly scg::List<global::GameProtolcol.DLandInfo> _landInfos = new scg::List<global::GameProtolcol.DLandInfo>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"landInfos", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<global::GameProtolcol.DLandInfo> landInfos {
       get { return _landInfos; }
     }
@@ -430,23 +454,27 @@ namespace GameProtolcol {
     public SCTowerInfo() {OnConstruct();}
 
     private readonly scg::List<global::GameProtolcol.DTowerInfo> _towerInfos = new scg::List<global::GameProtolcol.DTowerInfo>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"towerInfos", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<global::GameProtolcol.DTowerInfo> towerInfos {
       get { return _towerInfos; }
     }
 
     private int _serverId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"serverId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int serverId {
       get { return _serverId; }
       set { _serverId = value; }
     }
 
     private string _serverName;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"serverName", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string serverName {
       get { return _serverName; }
       set { _serverName = value; }
     }
 
     private int _occupyServerId;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"occupyServerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int occupyServerId {
       get { return _occupyServerId; }
       set { _occupyServerId = value; }
@@ -468,48 +496,56 @@ namespace GameProtolcol {
     public SCHumanBeKilled() {OnConstruct();}
 
     private int _killerServerId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"killerServerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int killerServerId {
       get { return _killerServerId; }
       set { _killerServerId = value; }
     }
 
     private string _killerName;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"killerName", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string killerName {
       get { return _killerName; }
       set { _killerName = value; }
     }
 
     private int _killerProfession;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"killerProfession", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int killerProfession {
       get { return _killerProfession; }
       set { _killerProfession = value; }
     }
 
     private int _killerHeadSn;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"killerHeadSn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int killerHeadSn {
       get { return _killerHeadSn; }
       set { _killerHeadSn = value; }
     }
 
     private int _beKilledServerId;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"beKilledServerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int beKilledServerId {
       get { return _beKilledServerId; }
       set { _beKilledServerId = value; }
     }
 
     private string _beKilledName;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"beKilledName", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string beKilledName {
       get { return _beKilledName; }
       set { _beKilledName = value; }
     }
 
     private int _beKilledProfession;
+    [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"beKilledProfession", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int beKilledProfession {
       get { return _beKilledProfession; }
       set { _beKilledProfession = value; }
     }
 
     private int _beKilledHeadSn;
+    [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name=@"beKilledHeadSn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int beKilledHeadSn {
       get { return _beKilledHeadSn; }
       set { _beKilledHeadSn = value; }
@@ -550,36 +586,42 @@ namespace GameProtolcol {
     public SCLandBattleSummary() {OnConstruct();}
 
     private int _serverRank;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"serverRank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int serverRank {
       get { return _serverRank; }
       set { _serverRank = value; }
     }
 
     private int _landScore;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"landScore", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int landScore {
       get { return _landScore; }
       set { _landScore = value; }
     }
 
     private int _landCount;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"landCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int landCount {
       get { return _landCount; }
       set { _landCount = value; }
     }
 
     private int _killCountSum;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"killCountSum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int killCountSum {
       get { return _killCountSum; }
       set { _killCountSum = value; }
     }
 
     private int _killCount;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"killCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int killCount {
       get { return _killCount; }
       set { _killCount = value; }
     }
 
     private int _killRank;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"killRank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int killRank {
       get { return _killRank; }
       set { _killRank = value; }
@@ -590,12 +632,14 @@ namespace GameProtolcol {
     /// codes.
     /// </summary>
     private int _state;
+    [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int state {
       get { return _state; }
       set { _state = value; }
     }
 
     private int _timeLeft;
+    [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name=@"timeLeft", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int timeLeft {
       get { return _timeLeft; }
       set { _timeLeft = value; }
@@ -623,12 +667,14 @@ namespace GameProtolcol {
     }
 
     private int _continueKill;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"continueKill", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int continueKill {
       get { return _continueKill; }
       set { _continueKill = value; }
     }
 
     private bool _stageEnter;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"stageEnter", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool stageEnter {
       get { return _stageEnter; }
       set { _stageEnter = value; }
@@ -652,6 +698,7 @@ namespace GameProtolcol {
     public SCLandHumanCount() {OnConstruct();}
 
     private readonly scg::List<global::GameProtolcol.DServerHumanCount> _serverHumanCount = new scg::List<global::GameProtolcol.DServerHumanCount>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"serverHumanCount", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<global::GameProtolcol.DServerHumanCount> serverHumanCount {
       get { return _serverHumanCount; }
     }
@@ -690,17 +737,20 @@ namespace GameProtolcol {
     public SCBattleSituationPanel() {OnConstruct();}
 
     private readonly scg::List<global::GameProtolcol.DBattleServerInfo> _battleServerInfo = new scg::List<global::GameProtolcol.DBattleServerInfo>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"battleServerInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<global::GameProtolcol.DBattleServerInfo> battleServerInfo {
       get { return _battleServerInfo; }
     }
 
     private bool _canCommand;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"canCommand", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool canCommand {
       get { return _canCommand; }
       set { _canCommand = value; }
     }
 
     private int _cd;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"cd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int cd {
       get { return _cd; }
       set { _cd = value; }
@@ -765,16 +815,19 @@ namespace GameProtolcol {
     public SCSettlePanel() {OnConstruct();}
 
     private readonly scg::List<global::GameProtolcol.DBattleServerInfo> _serverInfo = new scg::List<global::GameProtolcol.DBattleServerInfo>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"serverInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<global::GameProtolcol.DBattleServerInfo> serverInfo {
       get { return _serverInfo; }
     }
 
     private readonly scg::List<global::GameProtolcol.DHumanRankInfo> _humanRankInfo = new scg::List<global::GameProtolcol.DHumanRankInfo>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"humanRankInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<global::GameProtolcol.DHumanRankInfo> humanRankInfo {
       get { return _humanRankInfo; }
     }
 
     private int _myrank;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"myrank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int myrank {
       get { return _myrank; }
       set { _myrank = value; }
@@ -808,6 +861,7 @@ namespace GameProtolcol {
     public SCServerInfo() {OnConstruct();}
 
     private readonly scg::List<global::GameProtolcol.DServerInfo> _serverInfo = new scg::List<global::GameProtolcol.DServerInfo>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"serverInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public scg::List<global::GameProtolcol.DServerInfo> serverInfo {
       get { return _serverInfo; }
     }
@@ -847,6 +901,7 @@ namespace GameProtolcol {
     }
 
     private bool _qualified;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"qualified", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool qualified {
       get { return _qualified; }
@@ -870,6 +925,7 @@ namespace GameProtolcol {
     public SCHumanCountInSameServer() {OnConstruct();}
 
     private int _humanCount;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"humanCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int humanCount {
       get { return _humanCount; }
       set { _humanCount = value; }

@@ -31,6 +31,7 @@ namespace GameProtolcol
         /// Echoes CSAskForAlliance.targetUnionId, so the caller can match this reply to the request
         /// it sent; 0 by default.
         /// </summary>
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"targetUnionId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long targetUnionId
         {
             get { return _targetUnionId; }

@@ -30,6 +30,7 @@ namespace GameProtolcol
         /// </summary>
         private long _askUnionId;
 
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"askUnionId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public long askUnionId
         {
             get { return _askUnionId; }
@@ -41,6 +42,7 @@ namespace GameProtolcol
         /// </summary>
         private bool _accepted;
 
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"accepted", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public bool accepted
         {
             get { return _accepted; }

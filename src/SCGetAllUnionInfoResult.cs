@@ -18,6 +18,7 @@ namespace GameProtolcol
         /// </summary>
         private readonly List<DUnionSummaryInfo> _unionInfos = new List<DUnionSummaryInfo>();
 
+        [ProtoMember(1, Name = @"unionInfos", DataFormat = DataFormat.Default)]
         public List<DUnionSummaryInfo> unionInfos
         {
             get { return _unionInfos; }

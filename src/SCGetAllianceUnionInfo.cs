@@ -22,6 +22,7 @@ namespace GameProtolcol
         /// </summary>
         private bool _hasAlliance;
 
+        [ProtoMember(1, IsRequired = false, Name = @"hasAlliance", DataFormat = DataFormat.Default)]
         public bool hasAlliance
         {
             get { return _hasAlliance; }
@@ -33,6 +34,7 @@ namespace GameProtolcol
         /// </summary>
         private DUnionSummaryInfo _summaryInfo;
 
+        [ProtoMember(2, IsRequired = false, Name = @"summaryInfo", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public DUnionSummaryInfo summaryInfo
         {
@@ -45,6 +47,7 @@ namespace GameProtolcol
         /// </summary>
         private long _buildAllianceTime;
 
+        [ProtoMember(3, IsRequired = false, Name = @"buildAllianceTime", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long buildAllianceTime
         {
@@ -54,6 +57,7 @@ namespace GameProtolcol
 
         private int _diplomacyValue;
 
+        [ProtoMember(4, IsRequired = false, Name = @"diplomacyValue", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int diplomacyValue
         {
@@ -66,6 +70,7 @@ namespace GameProtolcol
         /// </summary>
         private readonly List<DLog> _dLog = new List<DLog>();
 
+        [ProtoMember(5, Name = @"dLog", DataFormat = DataFormat.Default)]
         public List<DLog> dLog
         {
             get { return _dLog; }

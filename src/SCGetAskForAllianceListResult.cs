@@ -17,6 +17,7 @@ namespace GameProtolcol
         /// Readonly; fill or clear in place, never reassign.
         /// </summary>
         private readonly List<DAskForAlliance> _askForAlliance = new List<DAskForAlliance>();
+        [ProtoMember(1, Name = @"askForAlliance", DataFormat = DataFormat.Default)]
         public List<DAskForAlliance> askForAlliance
         {
             get { return _askForAlliance; }

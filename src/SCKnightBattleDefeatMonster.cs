@@ -19,6 +19,7 @@ namespace GameProtolcol
         /// </summary>
         private DKinghtHumanInfo _killerInfo;
 
+        [ProtoMember(1, IsRequired = false, Name = @"killerInfo", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public DKinghtHumanInfo killerInfo
         {
@@ -28,6 +29,7 @@ namespace GameProtolcol
 
         private int _monsterSn;
 
+        [ProtoMember(2, IsRequired = false, Name = @"monsterSn", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(0)]
         public int monsterSn
         {
@@ -40,6 +42,7 @@ namespace GameProtolcol
         /// </summary>
         private int _monsterCamp;
 
+        [ProtoMember(3, IsRequired = false, Name = @"monsterCamp", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(0)]
         public int monsterCamp
         {

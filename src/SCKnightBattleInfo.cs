@@ -16,6 +16,7 @@ namespace GameProtolcol
         
 
         private readonly List<DKBattleInfo> _battleInfos = new List<DKBattleInfo>();
+        [ProtoMember(1, Name = @"battleInfos", DataFormat = DataFormat.Default)]
         public List<DKBattleInfo> battleInfos
         {
             get { return _battleInfos; }
@@ -26,6 +27,7 @@ namespace GameProtolcol
         /// battle entries.
         /// </summary>
         private readonly List<DMagicTowerInfo> _towerInfo = new List<DMagicTowerInfo>();
+        [ProtoMember(2, Name = @"towerInfo", DataFormat = DataFormat.Default)]
         public List<DMagicTowerInfo> towerInfo
         {
             get { return _towerInfo; }
@@ -35,6 +37,7 @@ namespace GameProtolcol
         /// A 64-bit value; keep it long when copying it, as narrowing to int would lose the upper
         /// bits.
         /// </summary>
+        [ProtoMember(3, IsRequired = false, Name = @"lastTime", DataFormat = DataFormat.TwosComplement)]
         public long lastTime
         {
             get { return _lastTime; }

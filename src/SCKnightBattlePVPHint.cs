@@ -17,6 +17,7 @@ namespace GameProtolcol
         /// <summary>
         /// Null until assigned; no constructor fills it.
         /// </summary>
+        [ProtoMember(1, IsRequired = false, Name = @"killerInfo", DataFormat = DataFormat.Default)]
         public DKinghtHumanInfo killerInfo
         {
             get { return _killerInfo; }
@@ -25,6 +26,7 @@ namespace GameProtolcol
         private DKinghtHumanInfo _killerInfo;
 
 
+        [ProtoMember(2, IsRequired = false, Name = @"deadInfo", DataFormat = DataFormat.Default)]
         public DKinghtHumanInfo deadInfo
         {
             get { return _deadInfo; }

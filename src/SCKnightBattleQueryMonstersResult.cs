@@ -34,6 +34,7 @@ namespace GameProtolcol
         /// </summary>
         private readonly List<DKnightMonsterInfo> _monsterInfos = new List<DKnightMonsterInfo>();
 
+        [global::ProtoBuf.ProtoMember(2, Name=@"monsterInfos", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<DKnightMonsterInfo> monsterInfos
         {
             get { return _monsterInfos; }
@@ -44,6 +45,7 @@ namespace GameProtolcol
         /// other by index.
         /// </summary>
         private readonly List<DArthurInfo> _arthurInfos = new List<DArthurInfo>();
+        [global::ProtoBuf.ProtoMember(3, Name=@"arthurInfos", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<DArthurInfo> arthurInfos
         {
             get { return _arthurInfos; }

@@ -1,8 +1,8 @@
 /*
  * End-of-battle summary carrying the total time, per-player entries, per-camp battle entries and
  * the winning camp. The two lists are declared ahead of their properties but are still readonly
- * and built with the object, so they are never null. Only totalTime has an explicit protobuf tag
- * here.
+ * and built with the object, so they are never null. totalTime has protobuf tag 1, the two lists
+ * tags 2 and 3, and winCamp tag 4.
  */
 using System;
 using System.Collections.Generic;
@@ -40,12 +40,14 @@ namespace GameProtolcol
 
 
 
+        [global::ProtoBuf.ProtoMember(2, Name=@"humanInfos", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<DKBattleHumanInfo> humanInfos
         {
             get { return _humanInfos; }
         }
 
 
+        [global::ProtoBuf.ProtoMember(3, Name=@"campBattleInfos", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<DKBattleInfo> campBattleInfos
         {
             get { return _campBattleInfos; }
@@ -57,6 +59,7 @@ namespace GameProtolcol
         /// </summary>
         private int _winCamp;
 
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"winCamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [DefaultValue(0)]
         public int winCamp
         {

@@ -1,8 +1,8 @@
 /*
  * Reply to the battleground query, carrying a list of match entries, a score and two daily
- * counters. Only score carries an explicit protobuf tag, so it is the one member whose wire number
- * and encoding are fixed here. The list is allocated up front and has no setter, so it is empty
- * rather than null when nothing arrives.
+ * counters. The list is tag 1; score and the two counters are required varints under tags 2 to 4.
+ * The list is allocated up front and has no setter, so it is empty rather than null when nothing
+ * arrives.
  */
 using System;
 using System.Collections.Generic;
@@ -20,6 +20,7 @@ namespace GameProtolcol
         /// Always non-null and never replaced; fill or clear it in place.
         /// </summary>
         private readonly List<DKnightMatchInfo> _matchInfos = new List<DKnightMatchInfo>();
+        [global::ProtoBuf.ProtoMember(1, Name=@"matchInfos", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<DKnightMatchInfo> matchInfos
         {
             get { return _matchInfos; }
@@ -37,6 +38,7 @@ namespace GameProtolcol
         private int _score;
 
 
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"gaveTimes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int gaveTimes
         {
             get { return _gaveTimes; }
@@ -45,6 +47,7 @@ namespace GameProtolcol
         private int _gaveTimes;
 
 
+        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"dayTimes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int dayTimes
         {
             get { return _dayTimes; }

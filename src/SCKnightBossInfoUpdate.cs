@@ -45,6 +45,7 @@ namespace GameProtolcol
         /// </summary>
         private DVector3 _findPos;
 
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"findPos", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue(null)]
         public DVector3 findPos
         {

@@ -16,6 +16,7 @@ namespace GameProtolcol
         /// <summary>
         /// Defaults to 0, so a serial of 0 cannot be told apart from an unset one.
         /// </summary>
+        [ProtoMember(1, IsRequired = false, Name = @"monsterSn", DataFormat = DataFormat.TwosComplement)]
         public int monsterSn
         {
             get { return _monsterSn; }

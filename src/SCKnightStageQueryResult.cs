@@ -18,6 +18,7 @@ namespace GameProtolcol
 
         private long _leftTime;
 
+        [ProtoMember(1, IsRequired = false, Name = @"leftTime", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(0L)]
         public long leftTime
         {
@@ -31,6 +32,7 @@ namespace GameProtolcol
         /// </summary>
         private readonly List<DKBattleHumanInfo> _humanInfos = new List<DKBattleHumanInfo>();
 
+        [ProtoMember(2, Name = @"humanInfos", DataFormat = DataFormat.Default)]
         public List<DKBattleHumanInfo> humanInfos
         {
             get { return _humanInfos; }
@@ -38,6 +40,7 @@ namespace GameProtolcol
 
         private readonly List<DKBattleInfo> _battleInfos = new List<DKBattleInfo>();
 
+        [ProtoMember(3, Name = @"battleInfos", DataFormat = DataFormat.Default)]
         public List<DKBattleInfo> battleInfos
         {
             get { return _battleInfos; }
@@ -45,6 +48,7 @@ namespace GameProtolcol
 
         private int _result;
 
+        [ProtoMember(4, IsRequired = false, Name = @"result", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(0)]
         public int result
         {

@@ -19,6 +19,7 @@ namespace GameProtolcol
         private int _likeCount;
         private IExtension extensionObject;
 
+        [ProtoMember(1, IsRequired = false, Name = @"headlineId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue((long)0L)]
         public long headlineId
         {
@@ -35,6 +36,7 @@ namespace GameProtolcol
         /// <summary>
         /// Defaults to 0, so a reply that carries no count reads as zero likes.
         /// </summary>
+        [ProtoMember(2, IsRequired = false, Name = @"likeCount", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(0)]
         public int likeCount
         {

@@ -21,6 +21,7 @@ namespace GameProtolcol
         private int _messageCount;
         private IExtension extensionObject;
 
+        [ProtoMember(1, IsRequired = false, Name = @"headlineId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue((long)0L)]
         public long headlineId
         {
@@ -42,6 +43,7 @@ namespace GameProtolcol
         /// <summary>
         /// Never null and never replaced; entries go into the list created at construction.
         /// </summary>
+        [ProtoMember(2, Name = @"messages", DataFormat = DataFormat.Default)]
         public List<DOfficialHeadlineMessage> messages
         {
             get
@@ -53,6 +55,7 @@ namespace GameProtolcol
         /// <summary>
         /// Defaults to 0 when the sender supplies no count.
         /// </summary>
+        [ProtoMember(3, IsRequired = false, Name = @"messageCount", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(0)]
         public int messageCount
         {

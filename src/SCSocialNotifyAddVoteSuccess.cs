@@ -17,6 +17,7 @@ namespace GameProtolcol
         private DVote _vote;
         private IExtension extensionObject;
 
+        [ProtoMember(1, IsRequired = false, Name = @"vote", DataFormat = DataFormat.Default)]
         [DefaultValue((string) null)]
         public DVote vote
         {

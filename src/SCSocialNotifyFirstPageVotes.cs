@@ -24,6 +24,7 @@ namespace GameProtolcol
         /// <summary>
         /// Defaults to EVOTE_PAGE_NEWEST, like the request.
         /// </summary>
+        [ProtoMember(1, IsRequired = false, Name = @"page", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(EVotePage.EVOTE_PAGE_NEWEST)]
         public EVotePage page
         {
@@ -42,6 +43,7 @@ namespace GameProtolcol
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
 
+        [ProtoMember(2, Name = @"votes", DataFormat = DataFormat.Default)]
         public List<DVote> votes
         {
             get

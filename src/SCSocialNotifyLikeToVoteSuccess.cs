@@ -18,6 +18,7 @@ namespace GameProtolcol
         private int _likeCount;
         private IExtension extensionObject;
 
+        [ProtoMember(1, IsRequired = false, Name = @"voteId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue((long)0L)]
         public long voteId
         {
@@ -31,6 +32,7 @@ namespace GameProtolcol
             }
         }
 
+        [ProtoMember(2, IsRequired = false, Name = @"likeCount", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(0)]
         public int likeCount
         {

@@ -25,6 +25,7 @@ namespace GameProtolcol
         private readonly List<DVote> _votes = new List<DVote>();
         private IExtension extensionObject;
 
+        [ProtoMember(1, IsRequired = false, Name = @"page", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(EVotePage.EVOTE_PAGE_NEWEST)]
         public EVotePage page
         {
@@ -38,6 +39,7 @@ namespace GameProtolcol
             }
         }
 
+        [ProtoMember(2, IsRequired = false, Name = @"voteId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue((long)0L)]
         public long voteId
         {
@@ -56,6 +58,7 @@ namespace GameProtolcol
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
 
+        [ProtoMember(3, Name = @"votes", DataFormat = DataFormat.Default)]
         public List<DVote> votes
         {
             get

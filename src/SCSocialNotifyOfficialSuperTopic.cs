@@ -17,6 +17,7 @@ namespace GameProtolcol
         private DOfficialSuperTopic _topic;
         private IExtension extensionObject;
 
+        [ProtoMember(1, IsRequired = false, Name = @"topic", DataFormat = DataFormat.Default)]
         [DefaultValue((string) null)]
         public DOfficialSuperTopic topic
         {

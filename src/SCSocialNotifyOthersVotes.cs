@@ -76,6 +76,7 @@ namespace GameProtolcol
         /// <summary>
         /// Getter only: consumers read or clear this list in place.
         /// </summary>
+        [ProtoMember(4, Name="votes", DataFormat=DataFormat.Default)]
         public List<DVote> votes
         {
             get

@@ -23,6 +23,7 @@ namespace GameProtolcol
         private bool _pageDown;
         private IExtension extensionObject;
 
+        [ProtoMember(1, IsRequired = false, Name = @"headlineId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue((long)0L)]
         public long headlineId
         {
@@ -36,6 +37,7 @@ namespace GameProtolcol
             }
         }
 
+        [ProtoMember(2, IsRequired = false, Name = @"pageDown", DataFormat = DataFormat.Default)]
         [DefaultValue(false)]
         public bool pageDown
         {
@@ -62,6 +64,7 @@ namespace GameProtolcol
         /// Getter-only over a readonly list: callers add to or clear it in place, it is never null,
         /// and an empty list means no headlines.
         /// </summary>
+        [ProtoMember(3, Name = @"headlines", DataFormat = DataFormat.Default)]
         public List<DOfficialHeadline> headlines
         {
             get

@@ -41,6 +41,7 @@ namespace GameProtolcol
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
 
+        [ProtoMember(2, Name="votes", DataFormat=DataFormat.Default)]
         public List<DVote> votes
         {
             get

@@ -16,6 +16,7 @@ namespace GameProtolcol
         private int _likeCount;
         private IExtension extensionObject;
 
+        [ProtoMember(1, IsRequired = false, Name = @"likeCount", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(0)]
         public int likeCount
         {

@@ -24,6 +24,7 @@ namespace GameProtolcol
         private int _page;
         private IExtension extensionObject;
 
+        [ProtoMember(1, IsRequired=false, Name="headlineId", DataFormat=DataFormat.TwosComplement)]
         [DefaultValue((long)0L)]
         public long headlineId
         {
@@ -63,6 +64,7 @@ namespace GameProtolcol
         /// Readonly backing list with no setter: deserialised entries are added into this same
         /// instance, and consumers should not expect to swap it out.
         /// </summary>
+        [ProtoMember(3, Name="messages", DataFormat=DataFormat.Default)]
         public List<DOfficialHeadlineMessage> messages
         {
             get
@@ -71,6 +73,7 @@ namespace GameProtolcol
             }
         }
 
+        [ProtoMember(4, IsRequired=false, Name="messageCount", DataFormat=DataFormat.TwosComplement)]
         [DefaultValue(0)]
         public int messageCount
         {

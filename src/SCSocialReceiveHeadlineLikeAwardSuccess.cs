@@ -17,6 +17,7 @@ namespace GameProtolcol
         private long _headlineId;
         private IExtension extensionObject;
 
+        [ProtoMember(1, IsRequired = false, Name = @"headlineId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue((long)0L)]
         public long headlineId
         {

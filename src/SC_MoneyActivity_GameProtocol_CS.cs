@@ -108,11 +108,13 @@ namespace GameProtolcol
       get { return _sn; }
       set { _sn = value; }
     }
+    [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"completeCount")]
     public int completeCount
     {
       get { return _completeCount; }
       set { _completeCount = value; }
     }
+    [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"rewardCount")]
     public int rewardCount
     {
       get { return _rewardCount; }
@@ -152,12 +154,14 @@ namespace GameProtolcol
       get { return _id; }
       set { _id = value; }
     }
+    [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"starttime")]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long starttime
     {
       get { return _starttime; }
       set { _starttime = value; }
     }
+    [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"endtime")]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long endtime
     {
@@ -168,6 +172,7 @@ namespace GameProtolcol
     /// Getter only: callers fill the message with Add on this list rather than by assigning a new
     /// one.
     /// </summary>
+    [global::ProtoBuf.ProtoMemberAttribute(4, DataFormat = global::ProtoBuf.DataFormat.Default, Name=@"feedbackInfo")]
     public global::System.Collections.Generic.List<DFeedback> feedbackInfo
     {
       get { return _feedbackInfo; }
@@ -318,12 +323,14 @@ namespace GameProtolcol
       get { return _id; }
       set { _id = value; }
     }
+    [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"startTime")]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long startTime
     {
       get { return _startTime; }
       set { _startTime = value; }
     }
+    [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"endTime")]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long endTime
     {
@@ -348,6 +355,7 @@ namespace GameProtolcol
     /// </summary>
     private readonly global::System.Collections.Generic.List<DMoneyConsumeStatus> _status = new global::System.Collections.Generic.List<DMoneyConsumeStatus>();
     private global::ProtoBuf.IExtension extensionObject;
+    [global::ProtoBuf.ProtoMemberAttribute(1, DataFormat = global::ProtoBuf.DataFormat.Default, Name=@"status")]
     public global::System.Collections.Generic.List<DMoneyConsumeStatus> status
     {
       get { return _status; }
@@ -507,18 +515,21 @@ namespace GameProtolcol
       get { return _id; }
       set { _id = value; }
     }
+    [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"startTime")]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long startTime
     {
       get { return _startTime; }
       set { _startTime = value; }
     }
+    [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"endTime")]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long endTime
     {
       get { return _endTime; }
       set { _endTime = value; }
     }
+    [global::ProtoBuf.ProtoMemberAttribute(4, DataFormat = global::ProtoBuf.DataFormat.Default, Name=@"status")]
     public global::System.Collections.Generic.List<DMoneyTimeBack> status
     {
       get { return _status; }
@@ -570,6 +581,7 @@ namespace GameProtolcol
       get { return _sn; }
       set { _sn = value; }
     }
+    [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.Default, Name=@"canBuy")]
     public bool canBuy
     {
       get { return _canBuy; }
@@ -656,20 +668,24 @@ namespace GameProtolcol
       get { return _id; }
       set { _id = value; }
     }
+    [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"startTime")]
     public long startTime
     {
       get { return _startTime; }
       set { _startTime = value; }
     }
+    [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"endTime")]
     public long endTime
     {
       get { return _endTime; }
       set { _endTime = value; }
     }
+    [global::ProtoBuf.ProtoMemberAttribute(4, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"myNumbers")]
     public global::System.Collections.Generic.List<int> myNumbers
     {
       get { return _myNumbers; }
     }
+    [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"buyCount")]
     public int buyCount
     {
       get { return _buyCount; }
@@ -710,6 +726,7 @@ namespace GameProtolcol
       get { return _num; }
       set { _num = value; }
     }
+    [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.Default, Name=@"open")]
     public bool open
     {
       get { return _open; }
@@ -779,11 +796,13 @@ namespace GameProtolcol
       get { return _sn; }
       set { _sn = value; }
     }
+    [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"lotteryId")]
     public int lotteryId
     {
       get { return _lotteryId; }
       set { _lotteryId = value; }
     }
+    [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"logTime")]
     public long logTime
     {
       get { return _logTime; }
@@ -867,6 +886,7 @@ namespace GameProtolcol
     /// </summary>
     private readonly global::System.Collections.Generic.List<DMoneyHonourBuyInfoLog> _nowLog = new global::System.Collections.Generic.List<DMoneyHonourBuyInfoLog>();
     private global::ProtoBuf.IExtension extensionObject;
+    [global::ProtoBuf.ProtoMemberAttribute(1, DataFormat = global::ProtoBuf.DataFormat.Default, Name=@"rewardNum")]
     public global::System.Collections.Generic.List<DMoneyHonourReward> rewardNum
     {
       get { return _rewardNum; }
@@ -881,11 +901,13 @@ namespace GameProtolcol
       get { return _leftCount; }
       set { _leftCount = value; }
     }
+    [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"round")]
     public int round
     {
       get { return _round; }
       set { _round = value; }
     }
+    [global::ProtoBuf.ProtoMemberAttribute(4, DataFormat = global::ProtoBuf.DataFormat.Default, Name=@"nowLog")]
     public global::System.Collections.Generic.List<DMoneyHonourBuyInfoLog> nowLog
     {
       get { return _nowLog; }
@@ -959,11 +981,13 @@ namespace GameProtolcol
       get { return _itemNum; }
       set { _itemNum = value; }
     }
+    [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"rewardSn")]
     public int rewardSn
     {
       get { return _rewardSn; }
       set { _rewardSn = value; }
     }
+    [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"number")]
     public int number
     {
       get { return _number; }
@@ -989,10 +1013,12 @@ namespace GameProtolcol
     private int _leftCount;
     private int _buyCount;
     private global::ProtoBuf.IExtension extensionObject;
+    [global::ProtoBuf.ProtoMemberAttribute(1, DataFormat = global::ProtoBuf.DataFormat.Default, Name=@"buyResult")]
     public global::System.Collections.Generic.List<DMoneyHonourBuy> buyResult
     {
       get { return _buyResult; }
     }
+    [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"nowRound")]
     public int nowRound
     {
       get { return _nowRound; }
@@ -1008,6 +1034,7 @@ namespace GameProtolcol
       get { return _leftCount; }
       set { _leftCount = value; }
     }
+    [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement, Name=@"buyCount")]
     public int buyCount
     {
       get { return _buyCount; }

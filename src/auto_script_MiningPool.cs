@@ -80,6 +80,7 @@ namespace GameProtolcol
     {
         //技能与连技指令挑战体力值,
         private int _energy;
+        [ProtoMember(1, IsRequired = false, Name = @"energy", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int energy
         {
@@ -88,6 +89,7 @@ namespace GameProtolcol
         }
         //已挑战时间(单位：秒),
         private int _timePassed;
+        [ProtoMember(2, IsRequired = false, Name = @"timePassed", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int timePassed
         {
@@ -96,6 +98,7 @@ namespace GameProtolcol
         }
         //已获得星数,
         private int _star;
+        [ProtoMember(3, IsRequired = false, Name = @"star", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int star
         {
@@ -119,6 +122,7 @@ namespace GameProtolcol
     {
         //挑战结果 0 未完成 1 胜利 2失败,
         private int _instResult;
+        [ProtoMember(1, IsRequired = false, Name = @"instResult", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int instResult
         {
@@ -127,6 +131,7 @@ namespace GameProtolcol
         }
         //已挑战时间(单位：秒),
         private int _timePassed;
+        [ProtoMember(2, IsRequired = false, Name = @"timePassed", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int timePassed
         {
@@ -135,6 +140,7 @@ namespace GameProtolcol
         }
         //已获得星数,
         private int _star;
+        [ProtoMember(3, IsRequired = false, Name = @"star", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int star
         {
@@ -147,6 +153,7 @@ namespace GameProtolcol
         /// Behaves like the sweep reply's rewards: readonly, never null, and filled through Add or
         /// by the deserializer appending entries.
         /// </summary>
+        [ProtoMember(4, Name = @"rewards", DataFormat = DataFormat.Default)]
         public List<DProduce> rewards
         {
             get { return _rewards; }
@@ -206,6 +213,7 @@ namespace GameProtolcol
     {
         //房间ID,
         private long _roomId;
+        [ProtoMember(1, IsRequired = false, Name = @"roomId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long roomId
         {
@@ -228,6 +236,7 @@ namespace GameProtolcol
     {
         //房间ID,
         private long _roomId;
+        [ProtoMember(1, IsRequired = false, Name = @"roomId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long roomId
         {
@@ -250,6 +259,7 @@ namespace GameProtolcol
     {
         //房间ID,
         private long _roomId;
+        [ProtoMember(1, IsRequired = false, Name = @"roomId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long roomId
         {
@@ -259,8 +269,8 @@ namespace GameProtolcol
         //队长ID,
         private long _captainId;
         /// <summary>
-        /// This is the only member of the class that carries an explicit tag (2). It is optional,
-        /// so a captain id of 0 is left out of the output.
+        /// This member carries tag 2, after roomId in tag 1. It is optional, so a captain id of 0
+        /// is left out of the output.
         /// </summary>
         [ProtoMember(2, IsRequired = false, Name = @"captainId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
@@ -285,6 +295,7 @@ namespace GameProtolcol
     {
         //房间ID,
         private long _roomId;
+        [ProtoMember(1, IsRequired = false, Name = @"roomId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long roomId
         {
@@ -308,6 +319,7 @@ namespace GameProtolcol
     {
         //房间ID,
         private long _roomId;
+        [ProtoMember(1, IsRequired = false, Name = @"roomId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long roomId
         {
@@ -319,12 +331,14 @@ namespace GameProtolcol
         /// that also appears as captainId.
         /// </summary>
         private readonly List<long> _adminId = new List<long>();
+        [ProtoMember(2, Name = @"adminId", DataFormat = DataFormat.TwosComplement)]
         public List<long> adminId
         {
             get { return _adminId; }
         }
         //队长ID,
         private long _captainId;
+        [ProtoMember(3, IsRequired = false, Name = @"captainId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long captainId
         {
@@ -333,6 +347,7 @@ namespace GameProtolcol
         }
         //队长名字,
         private string _captainName = "";
+        [ProtoMember(4, IsRequired = false, Name = @"captainName", DataFormat = DataFormat.Default)]
         [DefaultValue("")]
         public string captainName
         {
@@ -341,6 +356,7 @@ namespace GameProtolcol
         }
         //队长时装,
         private int _captainHeadSn;
+        [ProtoMember(5, IsRequired = false, Name = @"captainHeadSn", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int captainHeadSn
         {
@@ -349,6 +365,7 @@ namespace GameProtolcol
         }
         //队长武器,
         private int _captainFrameSn;
+        [ProtoMember(6, IsRequired = false, Name = @"captainFrameSn", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int captainFrameSn
         {
@@ -360,6 +377,7 @@ namespace GameProtolcol
         /// <summary>
         /// A bool that defaults to false, so a new instance reports false until the sender sets it.
         /// </summary>
+        [ProtoMember(7, IsRequired = false, Name = @"isCreated", DataFormat = DataFormat.Default)]
         [DefaultValue(default(bool))]
         public bool isCreated
         {
@@ -382,6 +400,7 @@ namespace GameProtolcol
     {
         //房间ID,
         private long _roomId;
+        [ProtoMember(1, IsRequired = false, Name = @"roomId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long roomId
         {
@@ -405,6 +424,7 @@ namespace GameProtolcol
     {
         //房间ID,
         private long _roomId;
+        [ProtoMember(1, IsRequired = false, Name = @"roomId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long roomId
         {
@@ -416,6 +436,7 @@ namespace GameProtolcol
         /// decode with id 0 and an empty name.
         /// </summary>
         private readonly List<DRoomMember> _memberList = new List<DRoomMember>();
+        [ProtoMember(2, Name = @"memberList", DataFormat = DataFormat.Default)]
         public List<DRoomMember> memberList
         {
             get { return _memberList; }
@@ -437,6 +458,7 @@ namespace GameProtolcol
     {
         //房间ID,
         private long _roomId;
+        [ProtoMember(1, IsRequired = false, Name = @"roomId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long roomId
         {
@@ -445,6 +467,7 @@ namespace GameProtolcol
         }
         //是否离开房间,
         private bool _leaveRoom;
+        [ProtoMember(2, IsRequired = false, Name = @"leaveRoom", DataFormat = DataFormat.Default)]
         [DefaultValue(default(bool))]
         public bool leaveRoom
         {
@@ -467,6 +490,7 @@ namespace GameProtolcol
     {
         //房间ID,
         private long _roomId;
+        [ProtoMember(1, IsRequired = false, Name = @"roomId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long roomId
         {
@@ -505,6 +529,7 @@ namespace GameProtolcol
     {
         //房间ID,
         private long _roomId;
+        [ProtoMember(1, IsRequired = false, Name = @"roomId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long roomId
         {
@@ -513,18 +538,21 @@ namespace GameProtolcol
         }
         //房间内成员信息,
         private readonly List<long> _memIds = new List<long>();
+        [ProtoMember(2, Name = @"memIds", DataFormat = DataFormat.TwosComplement)]
         public List<long> memIds
         {
             get { return _memIds; }
         }
         //麦克开启成员,
         private readonly List<long> _micMemIds = new List<long>();
+        [ProtoMember(3, Name = @"micMemIds", DataFormat = DataFormat.TwosComplement)]
         public List<long> micMemIds
         {
             get { return _micMemIds; }
         }
         //耳机开启成员,
         private readonly List<long> _earphoneMemIds = new List<long>();
+        [ProtoMember(4, Name = @"earphoneMemIds", DataFormat = DataFormat.TwosComplement)]
         public List<long> earphoneMemIds
         {
             get { return _earphoneMemIds; }
@@ -546,6 +574,7 @@ namespace GameProtolcol
     {
         //房间ID,
         private long _roomId;
+        [ProtoMember(1, IsRequired = false, Name = @"roomId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long roomId
         {
@@ -554,6 +583,7 @@ namespace GameProtolcol
         }
         //开关打开,
         private bool _open;
+        [ProtoMember(2, IsRequired = false, Name = @"open", DataFormat = DataFormat.Default)]
         [DefaultValue(default(bool))]
         public bool open
         {
@@ -576,6 +606,7 @@ namespace GameProtolcol
     {
         //房间ID,
         private long _roomId;
+        [ProtoMember(1, IsRequired = false, Name = @"roomId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long roomId
         {
@@ -598,6 +629,7 @@ namespace GameProtolcol
     {
         //房间ID,
         private long _roomId;
+        [ProtoMember(1, IsRequired = false, Name = @"roomId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long roomId
         {
@@ -620,6 +652,7 @@ namespace GameProtolcol
     {
         //房间ID,
         private long _roomId;
+        [ProtoMember(1, IsRequired = false, Name = @"roomId", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long roomId
         {
@@ -628,6 +661,7 @@ namespace GameProtolcol
         }
         //开关打开,
         private bool _open;
+        [ProtoMember(2, IsRequired = false, Name = @"open", DataFormat = DataFormat.Default)]
         [DefaultValue(default(bool))]
         public bool open
         {
@@ -743,6 +777,7 @@ namespace GameProtolcol
     {
         //如果为0，表示卸下,
         private int _holyWeaponSn;
+        [ProtoMember(1, IsRequired = false, Name = @"holyWeaponSn", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int holyWeaponSn
         {

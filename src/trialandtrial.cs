@@ -56,6 +56,7 @@ namespace GameProtolcol
             set => _name = value;
         }
 
+        [ProtoMember(2, IsRequired = false, Name = "memberCombat", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(long))]
         public long memberCombat
         {
@@ -121,6 +122,7 @@ namespace GameProtolcol
             set => _rank = value;
         }
 
+        [ProtoMember(2, IsRequired = false, Name = "captainName", DataFormat = DataFormat.Default)]
         [DefaultValue("")]
         public string captainName
         {
@@ -145,6 +147,7 @@ namespace GameProtolcol
         /// Getter only: callers add DMemberInfo entries to the existing list instead of assigning a
         /// new one.
         /// </summary>
+        [ProtoMember(4, Name = "memberInfos", DataFormat = DataFormat.Default)]
         public List<DMemberInfo> memberInfos => _memberInfos;
 
         /// <summary>
@@ -179,8 +182,10 @@ namespace GameProtolcol
         /// </summary>
         private readonly List<DConfirmHumanInfo> _confirmHumanInfos = new List<DConfirmHumanInfo>();
 
+        [ProtoMember(1, Name = "confirmHumanInfos", DataFormat = DataFormat.Default)]
         public List<DConfirmHumanInfo> confirmHumanInfos => _confirmHumanInfos;
 
+        [ProtoMember(2, IsRequired = false, Name = "enterLevel", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int enterLevel
         {
@@ -203,6 +208,7 @@ namespace GameProtolcol
 
         public CSInstanceEnterConfirmReply() {}
 
+        [ProtoMember(1, IsRequired = false, Name = "isAgree", DataFormat = DataFormat.Default)]
         [DefaultValue(default(bool))]
         public bool isAgree
         {
@@ -240,6 +246,7 @@ namespace GameProtolcol
             set => _humanId = value;
         }
 
+        [ProtoMember(2, IsRequired = false, Name = "isAssist", DataFormat = DataFormat.Default)]
         [DefaultValue(default(bool))]
         public bool isAssist
         {
@@ -247,6 +254,7 @@ namespace GameProtolcol
             set => _isAssist = value;
         }
 
+        [ProtoMember(3, IsRequired = false, Name = "isAgree", DataFormat = DataFormat.Default)]
         [DefaultValue(default(bool))]
         public bool isAgree
         {
@@ -268,6 +276,7 @@ namespace GameProtolcol
 
         public CSEnterTrialAndTrial() {}
 
+        [ProtoMember(1, IsRequired = false, Name = "tatSn", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int tatSn
         {
@@ -310,8 +319,10 @@ namespace GameProtolcol
         /// </summary>
         private readonly List<DTrialAndTrialInfo> _trialInfo = new List<DTrialAndTrialInfo>();
 
+        [ProtoMember(1, Name = "trialInfo", DataFormat = DataFormat.Default)]
         public List<DTrialAndTrialInfo> trialInfo => _trialInfo;
 
+        [ProtoMember(2, IsRequired = false, Name = "successMaxLv", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int successMaxLv
         {
@@ -324,8 +335,10 @@ namespace GameProtolcol
         /// </summary>
         private readonly List<DTatExchangeInfo> _exchangeInfo = new List<DTatExchangeInfo>();
 
+        [ProtoMember(3, Name = "exchangeInfo", DataFormat = DataFormat.Default)]
         public List<DTatExchangeInfo> exchangeInfo => _exchangeInfo;
 
+        [ProtoMember(4, IsRequired = false, Name = "canChallengeMaxLv", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int canChallengeMaxLv
         {
@@ -333,6 +346,7 @@ namespace GameProtolcol
             set => _canChallengeMaxLv = value;
         }
 
+        [ProtoMember(5, IsRequired = false, Name = "stageSn", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int stageSn
         {
@@ -384,6 +398,7 @@ namespace GameProtolcol
         /// The backing field has no initialiser, so exchange is null on a new instance until it is
         /// assigned, and readers should check it before use.
         /// </summary>
+        [ProtoMember(1, IsRequired = true, Name = "exchange", DataFormat = DataFormat.Default)]
         public DTatExchangeInfo exchange
         {
             get => _exchange;
@@ -405,6 +420,7 @@ namespace GameProtolcol
 
         public CSGetFirstReward() {}
 
+        [ProtoMember(1, IsRequired = false, Name = "tatSn", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int tatSn
         {
@@ -444,8 +460,10 @@ namespace GameProtolcol
         /// </summary>
         private readonly List<DTrialRankInfo> _rankInfo = new List<DTrialRankInfo>();
 
+        [ProtoMember(1, Name = "rankInfo", DataFormat = DataFormat.Default)]
         public List<DTrialRankInfo> rankInfo => _rankInfo;
 
+        [ProtoMember(2, IsRequired = false, Name = "myRank", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int myRank
         {
@@ -472,6 +490,7 @@ namespace GameProtolcol
 
         public SCTrialAndTrialSuccess() {}
 
+        [ProtoMember(1, IsRequired = false, Name = "curLevel", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int curLevel
         {
@@ -491,6 +510,7 @@ namespace GameProtolcol
             set => _finishTime = value;
         }
 
+        [ProtoMember(3, IsRequired = false, Name = "maxLevel", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int maxLevel
         {
@@ -498,6 +518,7 @@ namespace GameProtolcol
             set => _maxLevel = value;
         }
 
+        [ProtoMember(4, IsRequired = false, Name = "addScore", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int addScore
         {
@@ -505,6 +526,7 @@ namespace GameProtolcol
             set => _addScore = value;
         }
         
+        [ProtoMember(5, IsRequired = false, Name = "isSuccess", DataFormat = DataFormat.Default)]
         [DefaultValue(default(bool))]
         public bool isSuccess
         {
@@ -526,6 +548,7 @@ namespace GameProtolcol
 
         public SCTrialAndTrialInstanceInfo() {}
 
+        [ProtoMember(1, IsRequired = false, Name = "curLevel", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int curLevel
         {
@@ -616,6 +639,7 @@ namespace GameProtolcol
             set => _humanName = value;
         }
 
+        [ProtoMember(3, IsRequired = false, Name = "openMic", DataFormat = DataFormat.Default)]
         [DefaultValue(default(bool))]
         public bool openMic
         {
@@ -623,6 +647,7 @@ namespace GameProtolcol
             set => _openMic = value;
         }
 
+        [ProtoMember(4, IsRequired = false, Name = "openEarphone", DataFormat = DataFormat.Default)]
         [DefaultValue(default(bool))]
         public bool openEarphone
         {
@@ -630,6 +655,7 @@ namespace GameProtolcol
             set => _openEarphone = value;
         }
 
+        [ProtoMember(5, IsRequired = false, Name = "admin", DataFormat = DataFormat.Default)]
         [DefaultValue(default(bool))]
         public bool admin
         {
@@ -637,6 +663,7 @@ namespace GameProtolcol
             set => _admin = value;
         }
 
+        [ProtoMember(6, IsRequired = false, Name = "position", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int position
         {
@@ -644,6 +671,7 @@ namespace GameProtolcol
             set => _position = value;
         }
 
+        [ProtoMember(7, IsRequired = false, Name = "online", DataFormat = DataFormat.Default)]
         [DefaultValue(default(bool))]
         public bool online
         {
@@ -682,9 +710,11 @@ namespace GameProtolcol
         /// </summary>
         private readonly List<DUnionVoiceMember> _memberList = new List<DUnionVoiceMember>();
 
+        [ProtoMember(2, Name = "memberList", DataFormat = DataFormat.Default)]
         public List<DUnionVoiceMember> memberList => _memberList;
         private string _name = "";
 
+        [ProtoMember(3, IsRequired = false, Name = "mode", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int mode
         {
@@ -708,12 +738,14 @@ namespace GameProtolcol
         /// </summary>
         private readonly List<long> _shieldList = new List<long>();
 
+        [ProtoMember(5, Name = "shieldList", DataFormat = DataFormat.TwosComplement)]
         public List<long> shieldList => _shieldList;
         /// <summary>
         /// Starts as "" so that pwd is never null on a fresh room.
         /// </summary>
         private string _pwd = "";
 
+        [ProtoMember(6, IsRequired = false, Name = "pwd", DataFormat = DataFormat.Default)]
         [DefaultValue("")]
         public string pwd
         {
@@ -771,6 +803,7 @@ namespace GameProtolcol
             set => _count = value;
         }
 
+        [ProtoMember(4, IsRequired = false, Name = "hasPwd", DataFormat = DataFormat.Default)]
         [DefaultValue(default(bool))]
         public bool hasPwd
         {
@@ -793,6 +826,7 @@ namespace GameProtolcol
 
         public SCUnionVoiceRoomInfo() {}
 
+        [ProtoMember(1, IsRequired = false, Name = "roomInfo", DataFormat = DataFormat.Default)]
         [DefaultValue(null)]
         public DUnionVoiceRoom roomInfo
         {
@@ -815,6 +849,7 @@ namespace GameProtolcol
         public SCUnionVoiceSimpleRoomInfo() {}
         private readonly List<DUnionVoiceRoomSimple> _roomSimple = new List<DUnionVoiceRoomSimple>();
 
+        [ProtoMember(1, Name = "roomSimple", DataFormat = DataFormat.Default)]
         public List<DUnionVoiceRoomSimple> roomSimple => _roomSimple;
         IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
@@ -863,6 +898,7 @@ namespace GameProtolcol
             set => _id = value;
         }
 
+        [ProtoMember(2, IsRequired = false, Name = "pwd", DataFormat = DataFormat.Default)]
         [DefaultValue("")]
         public string pwd
         {
@@ -914,6 +950,7 @@ namespace GameProtolcol
             set => _id = value;
         }
 
+        [ProtoMember(2, IsRequired = true, Name = "open", DataFormat = DataFormat.Default)]
         public bool open
         {
             get => _open;
@@ -948,6 +985,7 @@ namespace GameProtolcol
             set => _id = value;
         }
 
+        [ProtoMember(2, IsRequired = false, Name = "open", DataFormat = DataFormat.Default)]
         [DefaultValue(default(bool))]
         public bool open
         {
@@ -1023,6 +1061,7 @@ namespace GameProtolcol
             set => _humanId = value;
         }
 
+        [ProtoMember(2, IsRequired = true, Name = "admin", DataFormat = DataFormat.Default)]
         public bool admin
         {
             get => _admin;

@@ -586,14 +586,14 @@ namespace GameProtolcol
     private global::ProtoBuf.IExtension extensionObject;
     public SCWholeHilarityRewardStatus() {}
 
+    [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name=@"totalPoint", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int totalPoint
     {
       get { return _totalPoint; }
       set { _totalPoint = value; }
     }
     /// <summary>
-    /// Required under tag 2, so reward is written even when zero; this message declares nothing
-    /// under tag 1.
+    /// Required under tag 2, so reward is written even when zero; totalPoint takes tag 1.
     /// </summary>
     [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, Name=@"reward", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int reward
