@@ -1,8 +1,8 @@
 /*
- * Nested record that the contracts in Protocol carry as a member or list element. The first commit
- * gives none of its fields, and the layout is the nested contract's own. IExtensible keeps every
- * field the record arrives with, so a decoded message re-encodes to the same bytes, and a caller
- * reads a field with Extensible.GetValue<T>(record, tag).
+ * Nested record that the contracts in Protocol.cs carry as a member or list element. None of its
+ * fields is declared here: its layout belongs to its own contract. IExtensible keeps every field
+ * the record arrives with, so a decoded message re-encodes to the same bytes, and a caller reads a
+ * field with Extensible.GetValue<T>(record, tag).
  */
 using System;
 using ProtoBuf;

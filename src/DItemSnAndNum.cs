@@ -1,6 +1,6 @@
 /*
  * An item serial with a count: sn and num as required varint ints under tags 1 and 2.
- * Used by the contracts in GameProtolcol.5, SCCrossTimingLeaderReward.
+ * Used by the contracts in GameProtolcol.5.cs, SCCrossTimingLeaderReward.cs.
  */
 using System;
 using ProtoBuf;

@@ -1,7 +1,7 @@
 /*
  * A position or direction on the ground plane: x and y as required fixed-size floats under tags
  * 1 and 2, each written as a 4-byte little-endian value.
- * Used by the contracts in DStageObject, SCStagePullTo, StageProteol.
+ * Used by the contracts in DStageObject.cs, SCStagePullTo.cs, StageProteol.cs.
  */
 using System;
 using ProtoBuf;

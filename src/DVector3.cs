@@ -1,10 +1,11 @@
 /*
  * A position or direction in 3D space: x, y and z as required fixed-size floats under tags 1 to 3,
  * each written as a 4-byte little-endian value.
- * Used by the contracts in AllProtocol, DLifeSkillAction, DSStage, DStageObject, FortressSys,
- * GameProtolcol.2, MessageProtocol, ProtoBotData, Protos, SCBattleRoyaleSyncAOIInfo,
- * SCFightScareMove, SCGetPetPos, SCKnightBossInfoUpdate, SCSecretLandGetMonsterPos, SCStagePullTo,
- * StageNetWork, StageProteol, TProtocol, UnionTree, execproto, protocol.2, xs_PB_Side, xsmmsg.
+ * Used by the contracts in AllProtocol.cs, DLifeSkillAction.cs, DSStage.cs, DStageObject.cs,
+ * FortressSys.cs, GameProtolcol.2.cs, MessageProtocol.cs, ProtoBotData.cs, Protos.cs,
+ * SCBattleRoyaleSyncAOIInfo.cs, SCFightScareMove.cs, SCGetPetPos.cs, SCKnightBossInfoUpdate.cs,
+ * SCSecretLandGetMonsterPos.cs, SCStagePullTo.cs, StageNetWork.cs, StageProteol.cs, TProtocol.cs,
+ * UnionTree.cs, execproto.cs, protocol.2.cs, xs_PB_Side.cs, xsmmsg.cs.
  */
 using System;
 using ProtoBuf;
