@@ -7,14 +7,12 @@ using System.Reflection;
 using GameProtolcol;
 using ProtoBuf;
 using Xunit;
+using static Wire;
 
 public class SweepTests
 {
     static readonly Type[] Contracts = typeof(DVector3).Assembly.GetTypes()
         .Where(t => t.IsClass && t.GetCustomAttribute<ProtoContractAttribute>() != null).ToArray();
-
-    static IEnumerable<PropertyInfo> Members(Type type) =>
-        type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
 
     // A value unlike the member's default, so that it is written and must come back.
     static object Sample(Type type, int tag, int depth)
@@ -65,7 +63,7 @@ public class SweepTests
                 var stream = new MemoryStream();
                 Serializer.NonGeneric.Serialize(stream, message);
                 stream.Position = 0;
-                Wire.AssertSame(message, Serializer.NonGeneric.Deserialize(type, stream), type.Name);
+                AssertSame(message, Serializer.NonGeneric.Deserialize(type, stream), type.Name);
             }
             catch (Exception e)
             {

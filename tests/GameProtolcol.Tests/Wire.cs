@@ -1,6 +1,7 @@
+using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 using ProtoBuf;
 using Xunit;
@@ -36,6 +37,10 @@ static class Wire
         return record;
     }
 
+    // The members a contract declares, the ones its tags put on the wire.
+    public static IEnumerable<PropertyInfo> Members(Type type) =>
+        type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+
     public static void AssertSame(object expected, object actual, string path)
     {
         if (expected == null || expected is string || expected.GetType().IsValueType)
@@ -56,7 +61,7 @@ static class Wire
             return;
         }
         Assert.True(actual != null, path + " came back null");
-        foreach (var property in expected.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+        foreach (var property in Members(expected.GetType()))
             AssertSame(property.GetValue(expected), property.GetValue(actual), path + "." + property.Name);
     }
 }
